@@ -964,7 +964,7 @@ namespace PCComm
 				}
 				else if (openFileDialog.FilterIndex == 2)
 				{
-					this.wczytajZTXT_RFM_C2(plik);
+					this.LoadReadingsFromTxt(plik);
 				}
 				else if (openFileDialog.FilterIndex == 3)
 				{

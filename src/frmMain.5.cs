@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Timers;
 
-using PCComm.VELVIMEX_Software_Api;
 using System.Management;
 using System.Text;
 

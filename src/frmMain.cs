@@ -9,6 +9,7 @@ using System.IO;
 using System.IO.Ports;
 using System.Media;
 using System.Management;
+using System.Security.Principal;
 using System.Text;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -20,6 +21,241 @@ namespace PCComm
 {
 	public partial class frmMain : Form
 	{
+        // Column positions of the readings table and grid (0-54), then its two bool columns.
+        private byte _colOdczytyID = 0;
+        private byte _colOdczytyRadioNR = 1;
+        private byte _colOdczytyUlica = 2;
+        private byte _colOdczytyNr = 3;
+        private byte _colOdczytyNazwisko = 4;
+        private byte _colOdczytyImie = 5;
+        private byte _colOdczytyMiasto = 6;
+        private byte _colOdczytyUwagi = 7;
+        private byte _colOdczytyCzasOdczytu = 8;
+        private byte _colOdczytyCzasWModule = 9;
+        private byte _colOdczytyAlarmy = 10;
+        private byte _colOdczytyAlarmHumidityExceeds = 11;
+        private byte _colOdczytyAlarmTemperatureExceeds = 12;
+        private byte _colOdczytyAlarmSensor = 13;
+        private byte _colOdczytyAlarmOpen = 14;
+        private byte _colOdczytyAlarmBattery = 15;
+        private byte _colOdczytyAESCheck = 16;
+        private byte _colOdczytyCurrentTemp = 17;
+        private byte _colOdczytyAvgTempLastHour = 18;
+        private byte _colOdczytyAvgTempLastDay = 19;
+        private byte _colOdczytyMinTempLastHour = 20;
+        private byte _colOdczytyMaxTempLastHour = 21;
+        private byte _colOdczytyMinTempLastDay = 22;
+        private byte _colOdczytyMaxTempLastDay = 23;
+        private byte _colOdczytyCurrentHum = 24;
+        private byte _colOdczytyAvgHumLastHour = 25;
+        private byte _colOdczytyAvgHumLastDay = 26;
+        private byte _colOdczytyMinHumLastHour = 27;
+        private byte _colOdczytyMaxHumLastHour = 28;
+        private byte _colOdczytyMinHumLastDay = 29;
+        private byte _colOdczytyMaxHumLastDay = 30;
+        private byte _colOdczytyHistTemp1 = 31;
+        private byte _colOdczytyHistTemp2 = 32;
+        private byte _colOdczytyHistTemp3 = 33;
+        private byte _colOdczytyHistTemp4 = 34;
+        private byte _colOdczytyHistTemp5 = 35;
+        private byte _colOdczytyHistTemp6 = 36;
+        private byte _colOdczytyHistTemp7 = 37;
+        private byte _colOdczytyHistTemp8 = 38;
+        private byte _colOdczytyHistTemp9 = 39;
+        private byte _colOdczytyHistTemp10 = 40;
+        private byte _colOdczytyHistTemp11 = 41;
+        private byte _colOdczytyHistTemp12 = 42;
+        private byte _colOdczytyHistHum1 = 43;
+        private byte _colOdczytyHistHum2 = 44;
+        private byte _colOdczytyHistHum3 = 45;
+        private byte _colOdczytyHistHum4 = 46;
+        private byte _colOdczytyHistHum5 = 47;
+        private byte _colOdczytyHistHum6 = 48;
+        private byte _colOdczytyHistHum7 = 49;
+        private byte _colOdczytyHistHum8 = 50;
+        private byte _colOdczytyHistHum9 = 51;
+        private byte _colOdczytyHistHum10 = 52;
+        private byte _colOdczytyHistHum11 = 53;
+        private byte _colOdczytyHistHum12 = 54;
+        private int colUkryty = 55;
+        private int colZaznaczony = 56;
+        public int colZarzadzanieID = 0;
+        public int colZarzadzanieRadioNR = 1;
+        public int colZarzadzanieUlica = 2;
+        public int colZarzadzanieNr = 3;
+        public int colZarzadzanieNazwisko = 4;
+        public int colZarzadzanieImie = 5;
+        public int colZarzadzanieMiasto = 6;
+
+        public CommunicationManager comm = new CommunicationManager();
+        public string kluczRejestru = @"Software\BMeters\VELVIMEX-Software";
+        private int liczbaJezykow = 8;
+
+        private bool brakPlikuTlumaczenia, WindowsUserAdminRights, trybPolaka, bylaZmiana, blokadaSortowania, blokadaProgramowania;
+        private bool blokadaWyjsciaTrwaZapisOdczytow, dodanieDoObecnej, chronBufor, nieUsuwajBufora, nieBlokujProgramowania;
+        private bool przerzucanieWszystkichDoListy, pokazujTylkoAlarmy, ukrywanie, SpozaListyUkryte, ReadingsLocked, stanPauzyPrzedEdycja;
+        private bool fazaLadowaniaProgramu = true;
+        private bool pierwszeWczytanie = true;
+        private bool pierwszeWywolanieWydruku = true;
+        public bool uprawnieniaEdycjaList = true;
+        public bool uprawnieniaImportDanych = true;
+        public bool uprawnieniaKonfiguracja = true;
+        public bool uprawnieniaProgramowanie = true;
+
+        private string numerWersji = "", domyslnyFolderLogow = "", plikBufora = "", langBrakPrzyrostu = "", zaprogramowaneLitry = "", kodPredefiniowany = "";
+        public string zalogowanyUzytkownik = "";
+        public string hasloAdmina = "";
+        public string plikAktualnejListy = "";
+        private string PlikOdczytow = "";
+        public string skasowaneRekordy = "";
+        private string separatorImport = "|";
+        // Preset in the layout of czytajKonfiguracjeProgramowania: 28 flags, hours from and to, interval.
+        private string DomyslnaKonfiguracja = "1111111111100000000000000010" + " 6" + "18" + "  90";
+        private string DomyslnaSzerokoscKolumn = "40;70;120;40;100;80;80;80;120;120;45;30;30;30;30;30;40;60;60;60;60;60;60;60;60;60;60;60;60;60;60;50;50;50;50;50;50;50;50;50;50;50;50;50;50;50;50;50;50;50;50;50;50;50;50;20;20;";
+
+        public int wybranoJezyk = 99;
+        private int i = 0, licznikWrzutow = 0, dupik = 0, udanychProgramowan = 0;
+        private int kierunekdupika = 1;
+        private int podzialBufora = 50;
+        private int iloscNajswiezszych = 10;
+        private int[] tabelaCzasow = new int[] { 1000, 1000, 1000, 1000, 1000 };
+        private int[] narastanieBufora = new int[20];
+
+        private ArrayList listaOdczytowDoWrzucenia = new ArrayList();
+        private ArrayList SpisUlic = new ArrayList();
+        private ArrayList spisKonfiguracji = new ArrayList();
+        public ArrayList daneDoPrzekazania = new ArrayList();
+        public ArrayList Uzytkownicy = new ArrayList();
+
+        private DataTable odczytyTab = new DataTable();
+        private System.Threading.Thread loadingThread;
+
+        public frmMain()
+        {
+            loadingThread = new System.Threading.Thread(new System.Threading.ThreadStart(pokazEkranStartowy));
+            loadingThread.IsBackground = true;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The splash window of the loading thread: the program's name on a plain borderless form,
+        /// shown until frmMain_Load or frmMain_Shown aborts the thread.
+        /// </summary>
+        private void pokazEkranStartowy()
+        {
+            Form ekranStartowy = new Form();
+            try
+            {
+                ekranStartowy.FormBorderStyle = FormBorderStyle.None;
+                ekranStartowy.StartPosition = FormStartPosition.CenterScreen;
+                ekranStartowy.Size = new System.Drawing.Size(320, 100);
+                ekranStartowy.ShowInTaskbar = false;
+                ekranStartowy.Controls.Add(new Label { Text = "VELVIMEX-Software", Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter, Font = new System.Drawing.Font("Verdana", 14F) });
+                Application.Run(ekranStartowy);
+            }
+            catch (System.Threading.ThreadAbortException)
+            {
+                System.Threading.Thread.ResetAbort();
+            }
+            finally
+            {
+                ekranStartowy.Dispose();
+            }
+        }
+
+        public string ed(string klucz)
+        {
+            return comm.d[klucz][comm.wybranyJezyk];
+        }
+
+        private bool IsUserAdministrator()
+        {
+            try
+            {
+                WindowsPrincipal principal = new WindowsPrincipal(WindowsIdentity.GetCurrent());
+                return principal.IsInRole(WindowsBuiltInRole.Administrator);
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Builds odczytyTab: a text column per grid column 0-54, named after its (translated)
+        /// header, then the bool columns Ukryty and Zaznaczony, and binds it to gvOdczyty.
+        /// </summary>
+        private void PrzygotujDataSet()
+        {
+            odczytyTab = new DataTable("Odczyty");
+            for (int i = 0; i <= _colOdczytyHistHum12; i++)
+            {
+                odczytyTab.Columns.Add(gvOdczyty.Columns[i].HeaderText, typeof(string));
+                gvOdczyty.Columns[i].DataPropertyName = gvOdczyty.Columns[i].HeaderText;
+            }
+            foreach (string nazwa in new string[] { "Ukryty", "Zaznaczony" })
+            {
+                DataColumn kolumna = odczytyTab.Columns.Add(nazwa, typeof(bool));
+                kolumna.DefaultValue = false;
+                DataGridViewCheckBoxColumn kolumnaSiatki = new DataGridViewCheckBoxColumn();
+                kolumnaSiatki.Name = nazwa;
+                kolumnaSiatki.DataPropertyName = nazwa;
+                kolumnaSiatki.Visible = false;
+                gvOdczyty.Columns.Add(kolumnaSiatki);
+            }
+            gvOdczyty.AutoGenerateColumns = false;
+            PodlaczDane();
+        }
+
+        private void OdlaczDane()
+        {
+            gvOdczyty.DataSource = null;
+            odczytyTab.DefaultView.RowFilter = "";
+        }
+
+        private void PodlaczDane()
+        {
+            string filtr = "Ukryty = false";
+            if (pokazujTylkoAlarmy)
+            {
+                string alarmy = odczytyTab.Columns[_colOdczytyAlarmy].ColumnName.Replace("]", "\\]");
+                filtr += " AND [" + alarmy + "] <> '0' AND [" + alarmy + "] <> ''";
+            }
+            odczytyTab.DefaultView.RowFilter = filtr;
+            gvOdczyty.DataSource = odczytyTab.DefaultView;
+        }
+
+        /// <summary>
+        /// Applies the export-columns string (two-digit codes, then "0"/"1" for hiding the columns
+        /// that are not selected): the coded items go from lbExportAll to lbExportSelected.
+        /// </summary>
+        private void UstawKolumnyWgCiagu(string ciag)
+        {
+            for (int i = 0; i + 2 < ciag.Length; i += 2)
+            {
+                string kod = ciag.Substring(i, 2);
+                for (int j = 0; j < lbExportAll.Items.Count; j++)
+                {
+                    if (lbExportAll.Items[j].ToString().Substring(0, 2) == kod)
+                    {
+                        lbExportSelected.Items.Add(lbExportAll.Items[j]);
+                        lbExportAll.Items.RemoveAt(j);
+                        break;
+                    }
+                }
+            }
+            chNiezaznaczoneUkrywaj.Checked = ciag.Substring(ciag.Length - 1) == "1";
+            UstawKolumnyOdczytow();
+        }
+
+        private void ladujBufor()
+        {
+            if (File.Exists(plikBufora))
+            {
+                wczytajZRAW(plikBufora);
+            }
+        }
+
         /// <summary>
         /// Loads the interface dictionary into comm.d, mapping each key to one string per language.
         /// A file in Resources wins over one beside the program; both paths are relative, so they
