@@ -134,6 +134,7 @@ namespace PCComm
         {
             loadingThread = new System.Threading.Thread(new System.Threading.ThreadStart(pokazEkranStartowy));
             loadingThread.IsBackground = true;
+            loadingThread.Start();
             InitializeComponent();
         }
 
@@ -156,10 +157,6 @@ namespace PCComm
             catch (System.Threading.ThreadAbortException)
             {
                 System.Threading.Thread.ResetAbort();
-            }
-            finally
-            {
-                ekranStartowy.Dispose();
             }
         }
 
