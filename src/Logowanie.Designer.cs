@@ -49,6 +49,7 @@ namespace PCComm
             this.chProgramowanie = new System.Windows.Forms.CheckBox();
             this.btDodajUzytkownika = new System.Windows.Forms.Button();
             this.btUsunUzytkownika = new System.Windows.Forms.Button();
+            this.labZleHaslo = new System.Windows.Forms.Label();
             this.grAdministracja.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -241,11 +242,20 @@ namespace PCComm
             this.btUsunUzytkownika.TabIndex = 20;
             this.btUsunUzytkownika.UseVisualStyleBackColor = true;
             // 
+            // labZleHaslo
+            // 
+            this.labZleHaslo.ForeColor = System.Drawing.Color.Red;
+            this.labZleHaslo.Location = new System.Drawing.Point(12, 382);
+            this.labZleHaslo.Name = "labZleHaslo";
+            this.labZleHaslo.Size = new System.Drawing.Size(392, 16);
+            this.labZleHaslo.TabIndex = 21;
+            this.labZleHaslo.Visible = false;
+            // 
             // Logowanie
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(416, 388);
+            this.ClientSize = new System.Drawing.Size(416, 404);
             this.Controls.Add(this.labUzytkownik);
             this.Controls.Add(this.lbUzytkownicy);
             this.Controls.Add(this.labHaslo);
@@ -254,6 +264,7 @@ namespace PCComm
             this.Controls.Add(this.btZaloguj);
             this.Controls.Add(this.btAdministracja);
             this.Controls.Add(this.grAdministracja);
+            this.Controls.Add(this.labZleHaslo);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -292,5 +303,6 @@ namespace PCComm
         private System.Windows.Forms.CheckBox chProgramowanie;
         private System.Windows.Forms.Button btDodajUzytkownika;
         private System.Windows.Forms.Button btUsunUzytkownika;
+        private System.Windows.Forms.Label labZleHaslo;
     }
 }

@@ -103,7 +103,8 @@ namespace PCComm
 
         private void zleHaslo()
         {
-            MessageBox.Show(m_parent.ed("langLogowanieZleHaslo"), m_parent.ed("langUwaga"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            labZleHaslo.Text = m_parent.ed("langLogowanieZleHaslo");
+            labZleHaslo.Visible = true;
             tbHaslo.Clear();
         }
 

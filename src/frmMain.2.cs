@@ -16,14 +16,14 @@ namespace PCComm
 
             WczytajTlumaczenieZPliku();
             
-            // When the dictionary file is missing, the form is closed but this method keeps
-            // running after Close. The loading thread is aborted first so its splash screen does
-            // not stay open.
+            // When the dictionary file is missing, the form is closed and loading stops. The
+            // loading thread is aborted first so its splash screen does not stay open.
             if (brakPlikuTlumaczenia)
             {
                 loadingThread.Abort();
                 MessageBox.Show("dictionary.dict missing, program terminated");
                 this.Close();
+                return;
             }
 
             if (!System.IO.Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\BMeters"))
@@ -234,9 +234,7 @@ namespace PCComm
                     if (this.wybranoJezyk == 0) { newKluczLang.SetValue("language", "pl"); rbPolski.Checked = true;}
                     if (this.wybranoJezyk == 1) { newKluczLang.SetValue("language", "en"); rbAngielski.Checked = true;}
                     if (this.wybranoJezyk == 2) { newKluczLang.SetValue("language", "it"); rbWloski.Checked = true;}
-                    // French (3) checks the Italian radio button, both here and in the branch
-                    // below that reads the stored language.
-                    if (this.wybranoJezyk == 3) { newKluczLang.SetValue("language", "fr"); rbWloski.Checked = true; }
+                    if (this.wybranoJezyk == 3) { newKluczLang.SetValue("language", "fr"); rbFrancuski.Checked = true; }
                     if (this.wybranoJezyk == 4) { newKluczLang.SetValue("language", "es"); rbHiszpanski.Checked = true; }
                     if (this.wybranoJezyk == 5) { newKluczLang.SetValue("language", "cz"); rbCzeski.Checked = true; }
                     if (this.wybranoJezyk == 6) { newKluczLang.SetValue("language", "ru"); rbRuski.Checked = true; }
@@ -250,7 +248,7 @@ namespace PCComm
                 if (lang.CompareTo("pl") == 0) { comm.wybranyJezyk = 0; this.rbPolski.Checked = true; }
                 if (lang.CompareTo("en") == 0) { comm.wybranyJezyk = 1; this.rbAngielski.Checked = true; }
                 if (lang.CompareTo("it") == 0) { comm.wybranyJezyk = 2; this.rbWloski.Checked = true; }
-                if (lang.CompareTo("fr") == 0) { comm.wybranyJezyk = 3; this.rbWloski.Checked = true; }
+                if (lang.CompareTo("fr") == 0) { comm.wybranyJezyk = 3; this.rbFrancuski.Checked = true; }
                 if (lang.CompareTo("es") == 0) { comm.wybranyJezyk = 4; this.rbHiszpanski.Checked = true; }
                 if (lang.CompareTo("cz") == 0) { comm.wybranyJezyk = 5; this.rbCzeski.Checked = true; }
                 if (lang.CompareTo("ru") == 0) { comm.wybranyJezyk = 6; this.rbRuski.Checked = true; }
@@ -407,14 +405,11 @@ namespace PCComm
                 rtbDisplay.AppendText("Port opened at " + DateTime.Now + "\n");
                 rtbDisplay.ScrollToCaret();
                 timerSprawdzaniePortu.Enabled = true;
+                btOpenPort.Enabled = false;
+                btPortRefresh.Enabled = false;
+                btClosePort.Enabled = true;
+                picAntena.Visible = true;
             }
-
-            // These buttons change even when OpenPort fails, so after a failure the form shows a
-            // closed port as if it were open.
-            btOpenPort.Enabled = false;
-            btPortRefresh.Enabled = false;
-            btClosePort.Enabled = true;
-            picAntena.Visible = true;
         }
 
         private void SetDefaults()
@@ -480,7 +475,7 @@ namespace PCComm
                 if (!System.IO.File.Exists(saveFile.FileName))
                 {
                     // The .15t layout is: the list name, a header line of column titles separated
-                    // by three spaces, an optional " SortOFF" line, the rows separated by ";", and
+                    // by three spaces and ending in " SortOFF" when sorting is locked, the rows separated by ";", and
                     // finally the deleted records or one empty line.
                     StringBuilder wyjscieZawartosc = new StringBuilder("");
 
@@ -495,11 +490,9 @@ namespace PCComm
                     // This removes the "   " added after the last header. It assumes at least one
                     // column exists.
                     wyjscieZawartosc.Remove(wyjscieZawartosc.Length - 3, 3);
-                    wyjscieZawartosc.Append(System.Environment.NewLine.ToString());
 
-                    // The reader takes the second line of the file as the sort flag. Here the
-                    // header line takes that place, so the flag the reader sees depends on the
-                    // header text rather than on this line.
+                    // The sort lock is stored at the end of the header line, which the reader
+                    // takes as the sort flag.
                     if (blokadaSortowania) { wyjscieZawartosc.Append(" SortOFF"); }
                     wyjscieZawartosc.Append(System.Environment.NewLine.ToString());
                     //Zawartosc

@@ -594,10 +594,10 @@ namespace PCComm
         {
             int id = lbExportSelected.SelectedIndex;
             // Moving down: the item is inserted two slots ahead and the original is removed, so it
-            // ends at id + 1. On the last item the condition lets the insert land at Count + 1,
-            // which is past the end.
+            // ends at id + 1. The last item stays where it is, since the insert may land at Count
+            // at most.
             int idStary = lbExportSelected.SelectedIndex + 2;
-            if (id >= 0 && idStary >= 0 && idStary - 1 < lbExportSelected.Items.Count)
+            if (id >= 0 && idStary >= 0 && idStary <= lbExportSelected.Items.Count)
             {
                 lbExportSelected.Items.Insert(idStary, lbExportSelected.Items[id]);
                 lbExportSelected.Items.RemoveAt(id);
@@ -681,6 +681,7 @@ namespace PCComm
             }
 
             UstawKolumnyOdczytow();
+            pokazRekordy();
 
         }
 

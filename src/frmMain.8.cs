@@ -210,20 +210,20 @@ namespace PCComm
         }
 
         /// <summary>
-        /// Colours every meter number in column 2 that appears more than once in gvLista red. Only
-        /// values of exactly 8 characters take part, and everything else is ignored.
+        /// Colours every module number in the radio number column that appears more than once in
+        /// gvLista red. Only values of exactly 8 characters take part, and everything else is ignored.
         /// </summary>
         private void SprawdzPowtarzalnoscRekordow(bool wyswietlKomunikat)
         {
             //Kolorowanie
             for (int i = 0; i < gvLista.RowCount; i++)
-                gvLista[2, i].Style.ForeColor = Color.Black;
+                gvLista[colZarzadzanieRadioNR, i].Style.ForeColor = Color.Black;
             
             ArrayList numery = new ArrayList();
             bool powtorzenia = false;
             for (int i = 0; i < gvLista.RowCount; i++)
             {
-                string numer = (gvLista[2, i].Value != null) && (gvLista[2, i].Value.ToString().Length == 8) ? gvLista[2, i].Value.ToString() : "";
+                string numer = (gvLista[colZarzadzanieRadioNR, i].Value != null) && (gvLista[colZarzadzanieRadioNR, i].Value.ToString().Length == 8) ? gvLista[colZarzadzanieRadioNR, i].Value.ToString() : "";
                 if (numer.Length == 8)
                 {
                     bool jestWTabeli = false;
@@ -263,7 +263,7 @@ namespace PCComm
                     while (numer.IndexOf(";") > -1)
                     {
                         // Convert.ToInt16 limits the row index to 32767.
-                        gvLista[2, Convert.ToInt16(numer.Substring(0, numer.IndexOf(";")))].Style.ForeColor = Color.Red;
+                        gvLista[colZarzadzanieRadioNR, Convert.ToInt16(numer.Substring(0, numer.IndexOf(";")))].Style.ForeColor = Color.Red;
                         numer = numer.Remove(0, numer.IndexOf(";") + 1);
                     }
                 }
@@ -381,14 +381,14 @@ namespace PCComm
             {
                 if (gvLista.Rows.Count > 0)
                 {
-                    // Looks up the reading's meter number from column 2 in gvLista and opens the
-                    // meter dialog on that row. This needs a current cell with a value.
-                    string DoSzukaniaWpliku = gvOdczyty[2, gvOdczyty.CurrentCell.RowIndex].Value.ToString().Trim();
+                    // Looks up the reading's module number in the radio number column of gvLista
+                    // and opens the meter dialog on that row. This needs a current cell with a value.
+                    string DoSzukaniaWpliku = gvOdczyty[_colOdczytyRadioNR, gvOdczyty.CurrentCell.RowIndex].Value.ToString().Trim();
                     bool nrZnaleziony = false;
                     int Indeks1=0;
                     for (Indeks1 = 0; Indeks1 < gvLista.RowCount; Indeks1++)
                     {
-                        if (gvLista[2, Indeks1].Value != null && gvLista[2,Indeks1].Value.ToString().Trim().CompareTo(DoSzukaniaWpliku) == 0)
+                        if (gvLista[colZarzadzanieRadioNR, Indeks1].Value != null && gvLista[colZarzadzanieRadioNR, Indeks1].Value.ToString().Trim().CompareTo(DoSzukaniaWpliku) == 0)
                         {
                             nrZnaleziony = true;
                             break;
@@ -396,7 +396,7 @@ namespace PCComm
                     }
                     if (nrZnaleziony == true)
                     {
-                        gvLista.CurrentCell = gvLista[2, Indeks1];
+                        gvLista.CurrentCell = gvLista[colZarzadzanieRadioNR, Indeks1];
                         // "3" is queued for the dialog before it opens.
                         daneDoPrzekazania.Add("3");//potwierdzenie współużytkowania
                         formDodajWodomierz okno = new formDodajWodomierz(this);

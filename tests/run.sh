@@ -9,4 +9,4 @@ gcc -shared -fPIC -o bin/libptyserial.so ../stubs/ptyserial.c -ldl
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 home="$(mktemp -d)"
 cd bin/Debug/net48
-HOME="$home" MONO_IOMAP=all LD_PRELOAD="$PWD/../../libptyserial.so" xvfb-run -a -s "-screen 0 1280x1024x24" mono --debug "$runner" PCComm.Tests.dll -parallel none "$@"
+HOME="$home" MONO_IOMAP=all LD_PRELOAD="$PWD/../../libptyserial.so" timeout 1800 xvfb-run -a -s "-screen 0 1280x1024x24" mono --debug "$runner" PCComm.Tests.dll -parallel none "$@"
