@@ -48,7 +48,8 @@ namespace PCComm
         public byte[] pakietZadaniaZaprogramowania = new byte[6];
         public DateTime czasWyslaniaKonfiguracji = new DateTime(2000, 1, 1);
 
-        public bool indywidualneKluczeAES = false;
+        // As the individual-keys box of the configuration page starts (checked).
+        public bool indywidualneKluczeAES = true;
         public byte[] AES_Key = new byte[16];
         public byte[] kluczUzytyDoOstatniegoZaprogramowania = new byte[16];
         public string PlikKluczyAES = "";
@@ -87,7 +88,6 @@ namespace PCComm
                 comPort.StopBits = StopBits.One;
                 comPort.Open();
                 odebraneBajty.Clear();
-                Wyswietl("Port opened at " + DateTime.Now + "\n");
                 return true;
             }
             catch (Exception ex)

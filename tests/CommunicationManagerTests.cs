@@ -146,7 +146,7 @@ namespace PCComm.Tests
         {
             using (var pty = new PtyPair())
             {
-                var comm = new CommunicationManager { PortName = pty.PortPath, AES_Key = Key, trybProgramowania = true };
+                var comm = new CommunicationManager { PortName = pty.PortPath, AES_Key = Key, trybProgramowania = true, indywidualneKluczeAES = false };
                 comm.pakietProgramowania[0] = 120;
                 comm.pakietProgramowania[8] = 0x84;
                 comm.OpenPort();

@@ -14,7 +14,7 @@ namespace PCComm.Tests
             string src = Path.Combine(Directory.GetCurrentDirectory(), "../../../../src");
             var keys = Directory.GetFiles(src, "*.cs").SelectMany(f => Regex.Matches(File.ReadAllText(f), "ed\\(\"(\\w+)\"\\)").Cast<Match>().Select(m => m.Groups[1].Value)).Distinct().ToList();
             Assert.True(keys.Count > 250);
-            var form = new frmMain();
+            var form = FormHost.Bare();
             Call(form, "WczytajTlumaczenieZPliku");
             Assert.False(Get<bool>(form, "brakPlikuTlumaczenia"));
             foreach (string key in keys)

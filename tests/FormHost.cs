@@ -27,6 +27,19 @@ namespace PCComm.Tests
             key.Close();
         }
 
+        /// <summary>
+        /// A main form that is not shown: its splash thread is stopped here as Load would, since a
+        /// splash loop left running takes X events away from the other windows.
+        /// </summary>
+        public static frmMain Bare()
+        {
+            var form = new frmMain();
+            Thread splash = Get<Thread>(form, "loadingThread");
+            splash.Abort();
+            splash.Join();
+            return form;
+        }
+
         /// <summary>Runs body on a new UI thread with a loaded main form.</summary>
         public static void Run(Action<frmMain> body, bool prepareRegistry = true, string[] answers = null)
         {

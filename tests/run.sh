@@ -6,6 +6,7 @@ cd "$(dirname "$0")"
 dotnet build PCComm.Tests.csproj -nologo -v q
 # The serial line of the tests is a socat pty pair; the shim lets Mono open it (stubs/).
 gcc -shared -fPIC -o bin/libptyserial.so ../stubs/ptyserial.c -ldl
+mcs -nologo -out:bin/Receiver.exe ../stubs/Receiver.cs
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 home="$(mktemp -d)"
 cd bin/Debug/net48
