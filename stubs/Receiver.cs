@@ -131,14 +131,14 @@ class Receiver
         }
     }
 
-    static byte[] Address(string number)
+    internal static byte[] Address(string number)
     {
         byte[] a = new byte[4];
         for (int i = 0; i < 4; i++) a[i] = Convert.ToByte(number.Substring(6 - 2 * i, 2), 16);
         return a;
     }
 
-    static byte[] Short(string number, byte c)
+    internal static byte[] Short(string number, byte c)
     {
         byte[] r = { 9, c, 0xB4, 0x09, 0, 0, 0, 0, 0x10, 0x1B };
         Address(number).CopyTo(r, 4);
@@ -152,7 +152,7 @@ class Receiver
     }
 
     /// <summary>A full data frame of one line of the module file.</summary>
-    static byte[] Data(string[] f)
+    internal static byte[] Data(string[] f)
     {
         string key = f.Length > 6 ? f[6].Trim() : "";
         int k = key.Length > 0 ? 2 : 0;

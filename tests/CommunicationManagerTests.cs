@@ -17,9 +17,9 @@ namespace PCComm.Tests
             {
                 var comm = new CommunicationManager { PortName = pty.PortPath };
                 Assert.True(comm.OpenPort());
-                byte[] a = Frames.Data("12345678", 2150, 455, 0, DateTime.Now);
-                byte[] b = Frames.Data("00000042", 2150, 455, 0, DateTime.Now);
-                byte[] obcy = Frames.Data("00000043", 2150, 455, 0, DateTime.Now);
+                byte[] a = Receiver.Data("12345678;21.5;45.5;0".Split(';'));
+                byte[] b = Receiver.Data("00000042;21.5;45.5;0".Split(';'));
+                byte[] obcy = Receiver.Data("00000043;21.5;45.5;0".Split(';'));
                 obcy[2] = 0x11;
                 pty.Send(a.Concat(obcy).Concat(b.Take(50)).ToArray());
                 comm.ObslugaPrzerwania();
@@ -46,7 +46,7 @@ namespace PCComm.Tests
             {
                 var comm = new CommunicationManager { PortName = pty.PortPath };
                 comm.OpenPort();
-                pty.Send(Frames.Data("12345678", 2150, 455, 0, DateTime.Now));
+                pty.Send(Receiver.Data("12345678;21.5;45.5;0".Split(';')));
                 comm.OdczytZapisBufora = true;
                 comm.ObslugaPrzerwania();
                 Assert.Empty(comm.listaOdczytow);
@@ -69,8 +69,8 @@ namespace PCComm.Tests
         public void ANewerReadingReplacesTheModulesEntryUnlessTheTwoHourProtectionHoldsIt()
         {
             var comm = new CommunicationManager();
-            byte[] stara = Frames.Data("12345678", 1000, 455, 0, DateTime.Now);
-            byte[] nowa = Frames.Data("12345678", 2000, 455, 0, DateTime.Now);
+            byte[] stara = Receiver.Data("12345678;10;45.5;0".Split(';'));
+            byte[] nowa = Receiver.Data("12345678;20;45.5;0".Split(';'));
             comm.DodajDoListy("12345678", stara);
             comm.DodajDoListy("00000042", stara);
             comm.DodajDoListy("12345678", nowa);
@@ -91,11 +91,11 @@ namespace PCComm.Tests
         public void TheBufferKeepsItsSizeAndDirectModeBypassesIt()
         {
             var comm = new CommunicationManager { rozmiarBufora = 3 };
-            for (int i = 1; i <= 5; i++) comm.DodajDoListy(i.ToString("D8"), Frames.Short(i.ToString("D8"), 0x44));
+            for (int i = 1; i <= 5; i++) comm.DodajDoListy(i.ToString("D8"), Receiver.Short(i.ToString("D8"), 0x44));
             Assert.Equal(new[] { "00000003", "00000004", "00000005" }, comm.listaOdczytow.Cast<string>().Select(s => s.Substring(0, 8)));
 
             comm.BufferDisabled = true;
-            comm.DodajDoListy("00000009", Frames.Short("00000009", 0x44));
+            comm.DodajDoListy("00000009", Receiver.Short("00000009", 0x44));
             Assert.Equal(3, comm.listaOdczytow.Count);
             Assert.Equal("00000009", comm.listaBezposrednia[0].ToString().Substring(0, 8));
         }
@@ -104,7 +104,7 @@ namespace PCComm.Tests
         public void AnEncryptedFrameDecryptsOnlyWithTheRightKey()
         {
             var comm = new CommunicationManager();
-            byte[] r = Frames.Data("12345678", 2150, 455, 0, DateTime.Now, Key);
+            byte[] r = Receiver.Data(("12345678;21.5;45.5;0;;;" + BitConverter.ToString(Key).Replace("-", "")).Split(';'));
             Assert.NotEqual(0x2F, r[15]);
             Func<byte[], byte[]> odszyfruj = k => comm.decodeDataAES128(comm.subArray(r, 15, r.Length - 15), r[11], comm.subArray(r, 4, 4), r[8], r[9], k);
             byte[] dobre = odszyfruj(Key);
@@ -150,27 +150,27 @@ namespace PCComm.Tests
                 comm.pakietProgramowania[0] = 120;
                 comm.pakietProgramowania[8] = 0x84;
                 comm.OpenPort();
-                pty.Send(Frames.Short("12345678", 0x46));
+                pty.Send(Receiver.Short("12345678", 0x46));
                 comm.ObslugaPrzerwania();
                 byte[] wyslane = pty.Read(37);
                 Assert.Equal(120, wyslane[0]);
                 Assert.Equal(0x84, wyslane[8]);
                 Assert.Equal(Key, wyslane.Skip(16).Take(16));
-                Assert.Equal(Frames.Address("12345678"), wyslane.Skip(33));
+                Assert.Equal(Receiver.Address("12345678"), wyslane.Skip(33));
                 Assert.Equal(new byte[] { 0x12, 0x34, 0x56, 0x78, 0x10, 0x1B }, comm.pakietZadaniaZaprogramowania);
                 Assert.True(comm.przetworzProgramowanie);
                 Assert.True(comm.oczekiwanieNaACK);
                 Assert.Equal("12345678", comm.numerOczekiwanegoACK);
 
-                pty.Send(Frames.Short("00000042", 0x00));
+                pty.Send(Receiver.Short("00000042", 0x00));
                 comm.ObslugaPrzerwania();
                 Assert.False(comm.przetworzACK);
-                pty.Send(Frames.Short("12345678", 0x00));
+                pty.Send(Receiver.Short("12345678", 0x00));
                 comm.ObslugaPrzerwania();
                 Assert.True(comm.przetworzACK);
 
                 comm.indywidualneKluczeAES = true;
-                pty.Send(Frames.Short("00000042", 0x46));
+                pty.Send(Receiver.Short("00000042", 0x46));
                 comm.ObslugaPrzerwania();
                 byte[] indywidualny = pty.Read(37).Skip(16).Take(16).ToArray();
                 Assert.NotEqual(Key, indywidualny);
@@ -186,7 +186,7 @@ namespace PCComm.Tests
             {
                 var comm = new CommunicationManager { PortName = pty.PortPath, trybProgramowania = true, ustawieniaPonizej10Lat = true };
                 comm.OpenPort();
-                pty.Send(Frames.Short("12345678", 0x46));
+                pty.Send(Receiver.Short("12345678", 0x46));
                 comm.ObslugaPrzerwania();
                 Assert.False(comm.przetworzProgramowanie || comm.oczekiwanieNaACK);
                 comm.WriteData(new byte[] { 0x37 }, 1);

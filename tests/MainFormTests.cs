@@ -106,7 +106,7 @@ namespace PCComm.Tests
                 CommunicationManager comm = form.comm;
                 comm.listaOdczytow.Clear();
                 DateTime czas = new DateTime(2026, 12, 13, 10, 20, 30);
-                comm.DodajDoListy("12345678", Frames.Data("12345678", -250, 455, 4 + 32, czas));
+                comm.DodajDoListy("12345678", Receiver.Data(("12345678;-2.5;45.5;36;2026-12-13 10:20:30;" + string.Join(" ", Enumerable.Repeat("23.4", 12))).Split(';')));
                 for (int i = 0; i < 3; i++) Click(form, "timer1_Tick");
                 DataRow wiersz = Get<DataTable>(form, "odczytyTab").Rows[1];
                 Assert.Equal("-2.5°C", wiersz[17]);

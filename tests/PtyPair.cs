@@ -12,17 +12,19 @@ namespace PCComm.Tests
     /// </summary>
     public sealed class PtyPair : IDisposable
     {
-        public readonly string PortPath;
+        public readonly string PortPath, FarPath;
         public readonly FileStream Receiver;
         private readonly Process socat;
 
-        public PtyPair()
+        /// <param name="openFarEnd">false leaves the far end (FarPath) to another process</param>
+        public PtyPair(bool openFarEnd = true)
         {
             string baza = Path.Combine(Path.GetTempPath(), "pccomm-" + Guid.NewGuid().ToString("N"));
             PortPath = baza + "-A";
-            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + PortPath + " pty,raw,echo=0,link=" + baza + "-B") { UseShellExecute = false });
-            for (int i = 0; i < 100 && !(File.Exists(PortPath) && File.Exists(baza + "-B")); i++) Thread.Sleep(50);
-            Receiver = new FileStream(baza + "-B", FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+            FarPath = baza + "-B";
+            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + PortPath + " pty,raw,echo=0,link=" + FarPath) { UseShellExecute = false });
+            for (int i = 0; i < 100 && !(File.Exists(PortPath) && File.Exists(FarPath)); i++) Thread.Sleep(50);
+            if (openFarEnd) Receiver = new FileStream(FarPath, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
         }
 
         public void Send(byte[] bytes)
@@ -45,7 +47,7 @@ namespace PCComm.Tests
 
         public void Dispose()
         {
-            Receiver.Dispose();
+            if (Receiver != null) Receiver.Dispose();
             if (!socat.HasExited) socat.Kill();
         }
     }

@@ -14,17 +14,16 @@ namespace PCComm.Tests
     public sealed class StandIn : IDisposable
     {
         public readonly string PortPath;
-        private readonly Process socat, receiver;
+        private readonly PtyPair pair = new PtyPair(false);
+        private readonly Process receiver;
         private readonly StringBuilder output = new StringBuilder();
 
         public StandIn(string modules)
         {
-            string baza = Path.Combine(Path.GetTempPath(), "pccomm-" + Guid.NewGuid().ToString("N"));
-            PortPath = baza + "-A";
-            File.WriteAllText(baza + ".txt", modules);
-            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + PortPath + " pty,raw,echo=0,link=" + baza + "-B") { UseShellExecute = false });
-            for (int i = 0; i < 100 && !File.Exists(baza + "-B"); i++) Thread.Sleep(50);
-            var start = new ProcessStartInfo("mono", "../../Receiver.exe " + baza + "-B " + baza + ".txt") { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
+            PortPath = pair.PortPath;
+            string plik = pair.FarPath + ".txt";
+            File.WriteAllText(plik, modules);
+            var start = new ProcessStartInfo("mono", "../../Receiver.exe " + pair.FarPath + " " + plik) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
             start.EnvironmentVariables.Remove("LD_PRELOAD");
             receiver = Process.Start(start);
             receiver.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
@@ -53,7 +52,7 @@ namespace PCComm.Tests
         public void Dispose()
         {
             if (!receiver.HasExited) receiver.Kill();
-            if (!socat.HasExited) socat.Kill();
+            pair.Dispose();
         }
     }
 }
