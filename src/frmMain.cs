@@ -145,19 +145,12 @@ namespace PCComm
         private void pokazEkranStartowy()
         {
             Form ekranStartowy = new Form();
-            try
-            {
-                ekranStartowy.FormBorderStyle = FormBorderStyle.None;
-                ekranStartowy.StartPosition = FormStartPosition.CenterScreen;
-                ekranStartowy.Size = new System.Drawing.Size(320, 100);
-                ekranStartowy.ShowInTaskbar = false;
-                ekranStartowy.Controls.Add(new Label { Text = "VELVIMEX-Software", Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter, Font = new System.Drawing.Font("Verdana", 14F) });
-                Application.Run(ekranStartowy);
-            }
-            catch (System.Threading.ThreadAbortException)
-            {
-                System.Threading.Thread.ResetAbort();
-            }
+            ekranStartowy.FormBorderStyle = FormBorderStyle.None;
+            ekranStartowy.StartPosition = FormStartPosition.CenterScreen;
+            ekranStartowy.Size = new System.Drawing.Size(320, 100);
+            ekranStartowy.ShowInTaskbar = false;
+            ekranStartowy.Controls.Add(new Label { Text = "VELVIMEX-Software", Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter, Font = new System.Drawing.Font("Verdana", 14F) });
+            Application.Run(ekranStartowy);
         }
 
         public string ed(string klucz)
