@@ -173,7 +173,8 @@ namespace PCComm
 
         /// <summary>
         /// Builds odczytyTab: a text column per grid column 0-54, named after its (translated)
-        /// header, then the bool columns Ukryty and Zaznaczony, and binds it to gvOdczyty.
+        /// header, then the bool columns Ukryty and Zaznaczony, and binds it to gvOdczyty (whose
+        /// AutoGenerateColumns the designer code already turns off).
         /// </summary>
         private void PrzygotujDataSet()
         {
@@ -193,7 +194,6 @@ namespace PCComm
                 kolumnaSiatki.Visible = false;
                 gvOdczyty.Columns.Add(kolumnaSiatki);
             }
-            gvOdczyty.AutoGenerateColumns = false;
             PodlaczDane();
         }
 
