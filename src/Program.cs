@@ -743,17 +743,19 @@ namespace PCComm
 				if (openFileDialog.ShowDialog() == DialogResult.OK)
 				{
 					byte[] bytes = File.ReadAllBytes(openFileDialog.FileName);
-					string content = encoding.GetString(bytes);
+					// The saved file's last line may have no line end (the writer drops the last
+					// character of its final newline), so one is added.
+					string content = encoding.GetString(bytes) + "\n";
 					int lineNumber = 0;
 					// The loop stops once two or fewer characters remain. A line ending of CRLF
-					// advances by two characters; a bare CR advances by one.
+					// advances by two characters; a bare CR or LF advances by one.
 					while (content.Length > 2)
 					{
 						bool crOnly = false;
 						int lineEnd = content.IndexOf("\r\n");
 						if (lineEnd == -1)
 						{
-							lineEnd = content.IndexOf("\r");
+							lineEnd = content.IndexOfAny(new char[] { '\r', '\n' });
 							if (lineEnd != -1)
 							{
 								crOnly = true;

@@ -35,7 +35,7 @@ namespace PCComm
 
                         for (int i = 0; i < gvOdczyty.Rows.Count; i++)
                         {
-                            if (gvOdczyty[_colOdczytyCurrentTemp, i].Value != null)
+                            if (gvOdczyty[_colOdczytyCurrentTemp, i].Value != null && gvOdczyty[_colOdczytyCurrentTemp, i].Value.ToString() != "")
                             {
                                 real++;
                                 string anStr = gvOdczyty[_colOdczytyCurrentTemp, i].Value.ToString().Replace("°C", "");
@@ -674,7 +674,7 @@ namespace PCComm
                 kolumna.HeaderText = "template";
                 kolumna.Name = "template";
                 kolumna.Visible = false;
-                kolumna.Width = 0;
+                kolumna.Width = kolumna.MinimumWidth;
                 gvLista.Columns.Add(kolumna);
 
                 for (int r = 0; r < gvLista.Rows.Count; r++)
@@ -721,7 +721,7 @@ namespace PCComm
                 kolumna.HeaderText = "template";
                 kolumna.Name = "template";
                 kolumna.Visible = false;
-                kolumna.Width = 0;
+                kolumna.Width = kolumna.MinimumWidth;
                 gvPodglad.Columns.Add(kolumna);
 
                 for (int r = 0; r < gvPodglad.Rows.Count; r++)

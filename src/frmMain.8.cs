@@ -402,9 +402,9 @@ namespace PCComm
                         formDodajWodomierz okno = new formDodajWodomierz(this);
                         okno.ShowDialog();
                         okno.Dispose();
-                        // The first 9 columns are copied back by position, so both grids must have
-                        // at least 9 columns in the same order.
-                        for (Indeks1 = 0; Indeks1 < 9; Indeks1++)
+                        // The 7 columns of gvLista are copied back by position; the first 7 columns
+                        // of gvOdczyty stand in the same order.
+                        for (Indeks1 = 0; Indeks1 < gvLista.ColumnCount; Indeks1++)
                             gvOdczyty[Indeks1, gvOdczyty.CurrentCell.RowIndex].Value = gvLista[Indeks1, gvLista.CurrentCell.RowIndex].Value;
                         SprawdzPowtarzalnoscRekordow(false);
                     }
@@ -489,7 +489,11 @@ namespace PCComm
                 {
                     int kolejnyWiersz = gvOdczyty.CurrentCell.RowIndex;
                     int kolumnaZajeta = gvOdczyty.FirstDisplayedScrollingColumnIndex;
-                    gvOdczyty.CurrentCell = gvOdczyty[kolumnaZajeta, kolejnyWiersz];
+                    // Mono raises both scroll bars as HorizontalScroll and keeps the first displayed
+                    // column at 0: the current cell moves only onto a displayed cell, so that setting
+                    // it does not scroll the grid back.
+                    if (gvOdczyty[kolumnaZajeta, kolejnyWiersz].Displayed)
+                        gvOdczyty.CurrentCell = gvOdczyty[kolumnaZajeta, kolejnyWiersz];
                 }
             }
         }

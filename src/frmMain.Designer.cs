@@ -1266,6 +1266,8 @@ namespace PCComm
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.Series series1 = new System.Windows.Forms.DataVisualization.Charting.Series();
             this.gvOdczyty = new System.Windows.Forms.DataGridView();
             this.IDodczyty = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.odczytyRadio = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -1647,6 +1649,7 @@ namespace PCComm
             this.printDialog1 = new System.Windows.Forms.PrintDialog();
             this.printPreviewDialog1 = new System.Windows.Forms.PrintPreviewDialog();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.imageListBlokada = new System.Windows.Forms.ImageList(this.components);
             this.timerSprawdzaniePortu = new System.Windows.Forms.Timer(this.components);
             this.timerZrzutBufora = new System.Windows.Forms.Timer(this.components);
             this.timerProgramowanie = new System.Windows.Forms.Timer(this.components);
@@ -1990,7 +1993,9 @@ namespace PCComm
             // 
             // btUnlockReadings
             // 
+            this.btUnlockReadings.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btUnlockReadings.ImageIndex = 0;
+            this.btUnlockReadings.ImageList = this.imageListBlokada;
             this.btUnlockReadings.Location = new System.Drawing.Point(846, 414);
             this.btUnlockReadings.Name = "btUnlockReadings";
             this.btUnlockReadings.Size = new System.Drawing.Size(25, 22);
@@ -2829,8 +2834,13 @@ namespace PCComm
             // 
             // chartWykres
             // 
+            chartArea1.Name = "ChartArea1";
+            this.chartWykres.ChartAreas.Add(chartArea1);
             this.chartWykres.Location = new System.Drawing.Point(10, 22);
             this.chartWykres.Name = "chartWykres";
+            series1.ChartArea = "ChartArea1";
+            series1.Name = "Series1";
+            this.chartWykres.Series.Add(series1);
             this.chartWykres.Size = new System.Drawing.Size(470, 280);
             // 
             // tbLicznik
@@ -2931,6 +2941,11 @@ namespace PCComm
             // 
             this.podgladMiasto.HeaderText = "Miasto";
             this.podgladMiasto.Name = "podgladMiasto";
+            // 
+            // imageListBlokada
+            // 
+            this.imageListBlokada.Images.Add(global::PCComm.Properties.Resources.klodka_zamknieta);
+            this.imageListBlokada.Images.Add(global::PCComm.Properties.Resources.klodka_otwarta);
             // 
             // timer1
             // 
@@ -3449,6 +3464,7 @@ namespace PCComm
         private System.Windows.Forms.PrintDialog printDialog1;
         private System.Windows.Forms.PrintPreviewDialog printPreviewDialog1;
         private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.ImageList imageListBlokada;
         private System.Windows.Forms.Timer timerSprawdzaniePortu;
         private System.Windows.Forms.Timer timerZrzutBufora;
         private System.Windows.Forms.Timer timerProgramowanie;

@@ -30,7 +30,7 @@ namespace PCComm.Tests
             });
         }
 
-        private static void Lista(frmMain form, params string[] radia)
+        internal static void Lista(frmMain form, params string[] radia)
         {
             DataGridView lista = Get<DataGridView>(form, "gvLista");
             foreach (string r in radia) lista.Rows.Add("id" + r, r, "Street " + r, "1", "Nowak", "Jan", "City");

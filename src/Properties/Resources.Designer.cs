@@ -201,6 +201,26 @@ namespace PCComm.Properties {
         /// <summary>
         ///   Szuka przetłumaczonego zasobu typu System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap klodka_otwarta {
+            get {
+                object obj = ResourceManager.GetObject("klodka_otwarta", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Szuka przetłumaczonego zasobu typu System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap klodka_zamknieta {
+            get {
+                object obj = ResourceManager.GetObject("klodka_zamknieta", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Szuka przetłumaczonego zasobu typu System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap lewo {
             get {
                 object obj = ResourceManager.GetObject("lewo", resourceCulture);
