@@ -85,7 +85,10 @@ namespace PCComm
         /// </summary>
         private void sprawdzNumer()
         {
-            if ((this.mtbNrRadia.Text.Length == 8) && (jestNaLiscie(this.mtbNrRadia.Text)))
+            // Mono raises TextChanged while Text still holds the mask's literal ("12-345602"), so
+            // the literal is dropped before the number is judged.
+            string numer = this.mtbNrRadia.Text.Replace("-", "");
+            if ((numer.Length == 8) && (jestNaLiscie(numer)))
             {
                 this.mtbNrRadia.BackColor = System.Drawing.Color.Red;
                 this.btAkcja.Enabled = false;

@@ -708,7 +708,7 @@ namespace PCComm
                 }
                 else if (this.plikAktualnejListy.Length > 0)
                 {
-                    if (!(this.chNiePytaj.Checked || (MessageBox.Show(this.ed("langCzyNapewnoUsunac"), this.ed("langUwaga"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)))
+                    if (this.chNiePytaj.Checked || (MessageBox.Show(this.ed("langCzyNapewnoUsunac"), this.ed("langUwaga"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
                     {
                         int count = this.gvLista.SelectedRows.Count;
                         int[] numArray = new int[count];

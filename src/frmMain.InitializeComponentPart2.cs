@@ -1122,7 +1122,7 @@ namespace PCComm
             this.gvLista.ReadOnly = true;
             this.gvLista.RowHeadersWidth = 10;
             this.gvLista.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.gvLista.Size = new System.Drawing.Size(807, 491);
+            this.gvLista.Size = new System.Drawing.Size(807, 467);
             this.gvLista.TabIndex = 0;
             this.gvLista.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);
             this.gvLista.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvLista_CellDoubleClick);

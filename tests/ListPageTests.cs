@@ -1,0 +1,72 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static PCComm.Tests.FormHost;
+
+namespace PCComm.Tests
+{
+    public class ListPageTests
+    {
+        [Fact]
+        public void TheFourListOptionsAreNotCoveredByTheGrid()
+        {
+            Run(form =>
+            {
+                TabControl tabs = Get<TabControl>(form, "tabProgram");
+                tabs.SelectedIndex = 2;
+                Application.DoEvents();
+                foreach (string name in new[] { "chNiePytaj", "chZapiszUsuniete", "chBmetersMode", "chWszystkieDoListy" })
+                {
+                    CheckBox box = Get<CheckBox>(form, name);
+                    Point middle = new Point(box.Left + 5, box.Top + box.Height / 2);
+                    Assert.Same(box, tabs.TabPages[2].GetChildAtPoint(middle));
+                    Assert.True(tabs.TabPages[2].ClientRectangle.Contains(box.Bounds), name);
+                }
+            });
+        }
+
+        [Fact]
+        public void ANumberAlreadyOnTheListCannotBeAddedAgain()
+        {
+            Run(form =>
+            {
+                form.gvLista.Rows.Add("1", "12345678", "Street", "1", "", "", "");
+                form.gvLista.CurrentCell = form.gvLista[0, 0];
+                form.daneDoPrzekazania.Add("1");
+                using (var okno = new formDodajWodomierz(form))
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    MaskedTextBox numer = Get<MaskedTextBox>(okno, "mtbNrRadia");
+                    numer.Text = "12345678";
+                    Assert.False(Get<Button>(okno, "btAkcja").Enabled);
+                    Assert.True(Get<Label>(okno, "labWprowadzonyNumerRadiaJuzJestObecny").Visible);
+                    numer.Text = "12345679";
+                    Assert.True(Get<Button>(okno, "btAkcja").Enabled);
+                    okno.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void DeleteWithoutAskingKeepsTheRowAsADeletedRecordOfTheFile()
+        {
+            string plik = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".15t");
+            Run(form =>
+            {
+                for (int i = 1; i <= 3; i++) form.gvLista.Rows.Add("id" + i, "0000000" + i, "Street", i.ToString(), "", "", "");
+                Answer(plik);
+                Click(form, "btZapiszListe_Click");
+                Get<CheckBox>(form, "chNiePytaj").Checked = true;
+                form.gvLista.ClearSelection();
+                form.gvLista.Rows[1].Selected = true;
+                Click(form, "btUsunWodomierz_Click");
+                Assert.Equal(new object[] { "id1", "id3" }, form.gvLista.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                Assert.Contains("#id2;", File.ReadAllText(plik));
+            });
+        }
+    }
+}
