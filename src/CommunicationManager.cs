@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.IO.Ports;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
@@ -176,6 +177,7 @@ namespace PCComm
                 czasWyslaniaKonfiguracji = DateTime.Now;
                 numerOczekiwanegoACK = numer;
                 oczekiwanieNaACK = true;
+                przetworzACK = false;
                 przetworzProgramowanie = true;
             }
             else if (ramka[1] == 0x00 && oczekiwanieNaACK && numer == numerOczekiwanegoACK)
@@ -194,6 +196,9 @@ namespace PCComm
         private void Wyswietl(string tekst)
         {
             if (DisplayWindow == null) return;
+            // Only the recent lines are kept: a log that grows without end slows the page down.
+            if (DisplayWindow.Lines.Length > 300)
+                DisplayWindow.Lines = DisplayWindow.Lines.Skip(DisplayWindow.Lines.Length - 200).ToArray();
             DisplayWindow.AppendText(tekst);
             DisplayWindow.ScrollToCaret();
         }

@@ -150,7 +150,10 @@ namespace PCComm
             ekranStartowy.Size = new System.Drawing.Size(320, 100);
             ekranStartowy.ShowInTaskbar = false;
             ekranStartowy.Controls.Add(new Label { Text = "VELVIMEX-Software", Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter, Font = new System.Drawing.Font("Verdana", 14F) });
-            Application.Run(ekranStartowy);
+            // Under Mono an aborted thread leaves its window on screen, so the window is closed
+            // as the abort ends the thread.
+            try { Application.Run(ekranStartowy); }
+            finally { ekranStartowy.Dispose(); }
         }
 
         public string ed(string klucz)

@@ -173,6 +173,7 @@ namespace PCComm.Tests
                 pty.Send(Receiver.Short("00000042", 0x46));
                 comm.ObslugaPrzerwania();
                 byte[] indywidualny = pty.Read(37).Skip(16).Take(16).ToArray();
+                Assert.False(comm.przetworzACK);
                 Assert.NotEqual(Key, indywidualny);
                 Assert.Equal(indywidualny, comm.kluczUzytyDoOstatniegoZaprogramowania);
                 comm.ClosePort();
