@@ -197,8 +197,9 @@ namespace PCComm
         {
             if (DisplayWindow == null) return;
             // Only the recent lines are kept: a log that grows without end slows the page down.
-            if (DisplayWindow.Lines.Length > 300)
-                DisplayWindow.Lines = DisplayWindow.Lines.Skip(DisplayWindow.Lines.Length - 200).ToArray();
+            string[] linie = DisplayWindow.Lines;
+            if (linie.Length > 300)
+                DisplayWindow.Lines = linie.Skip(linie.Length - 200).ToArray();
             DisplayWindow.AppendText(tekst);
             DisplayWindow.ScrollToCaret();
         }
