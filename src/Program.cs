@@ -151,7 +151,17 @@ namespace PCComm
 			int left = 10;
 			int rowTop = 0;
 			int offsetX = 0;
-			Font font = new Font("Arial", 8f, FontStyle.Bold);
+			// Under Mono a printer's Graphics places text in points whatever the page unit, so the printed
+			// page is drawn in points scaled to hundredths of an inch, with the fonts enlarged as much.
+			float scale = 1f;
+			if (!this.printDocument1.PrintController.IsPreview)
+			{
+				scale = 0.72f;
+				e.Graphics.PageUnit = GraphicsUnit.Point;
+				e.Graphics.Transform = new System.Drawing.Drawing2D.Matrix(scale, 0f, 0f, scale, 0f, 0f);
+			}
+			Font font = new Font("Arial", 8f / scale, FontStyle.Bold);
+			Font cellFont = new Font(this.gvLista.Font.FontFamily, this.gvLista.Font.SizeInPoints / scale, this.gvLista.Font.Style);
 			// Only the first seven columns are printed. Row 0's height is used for the header
 			// cell.
 			for (int column = 0; column <= 6; column++)
@@ -179,7 +189,7 @@ namespace PCComm
 				{
 					e.Graphics.DrawRectangle(Pens.Black, left + offsetX, rowTop, this.gvLista.Columns[column].Width, this.gvLista.Rows[this.i].Height);
 					string cellText = (this.gvLista.Rows[this.i].Cells[column].Value != null) ? this.gvLista.Rows[this.i].Cells[column].Value.ToString() : "";
-					e.Graphics.DrawString(cellText, this.gvLista.Font, Brushes.Black, new RectangleF((float)(left + offsetX), (float)rowTop, (float)this.gvLista.Columns[column].Width, (float)this.gvLista.Rows[this.i].Height), format);
+					e.Graphics.DrawString(cellText, cellFont, Brushes.Black, new RectangleF((float)(left + offsetX), (float)rowTop, (float)this.gvLista.Columns[column].Width, (float)this.gvLista.Rows[this.i].Height), format);
 					offsetX += this.gvLista.Columns[column].Width;
 				}
 				this.i++;

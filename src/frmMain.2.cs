@@ -56,6 +56,18 @@ namespace PCComm
             printPreviewDialog1.Name = "printPreviewDialog1";
             printPreviewDialog1.Visible = false;
             printPreviewDialog1.ShowIcon = false;
+            // Mono's preview has a ToolBar whose print button (Tag 0) does not print, and it leaves its preview
+            // controller on the document; print from that button to the printer here.
+            foreach (Control toolBar in printPreviewDialog1.Controls)
+                if (toolBar is ToolBar)
+                    ((ToolBar)toolBar).ButtonClick += (toolBarSender, click) =>
+                    {
+                        if (Equals(click.Button.Tag, 0))
+                        {
+                            this.printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
+                            this.printDocument1.Print();
+                        }
+                    };
 
             typeof(DataGridView).InvokeMember("DoubleBuffered",
             System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.SetProperty,

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -66,6 +67,36 @@ namespace PCComm.Tests
                 Click(form, "btUsunWodomierz_Click");
                 Assert.Equal(new object[] { "id1", "id3" }, form.gvLista.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
                 Assert.Contains("#id2;", File.ReadAllText(plik));
+            });
+        }
+
+        [Fact]
+        public void PrintingTheListPutsEveryRowOnItsPagesAndThePreviewsPrintButtonPrintsToThePrinter()
+        {
+            Run(form =>
+            {
+                for (int i = 1; i <= 45; i++) form.gvLista.Rows.Add("id" + i, "0000000" + i, "Street", i.ToString(), "", "", "");
+                var document = Get<PrintDocument>(form, "printDocument1");
+                var rowsAfterEachPage = new System.Collections.Generic.List<int>();
+                document.PrintPage += (s, e) => rowsAfterEachPage.Add(Get<int>(form, "i"));
+                // The pages of an A4 landscape sheet, raised as PrintDocument.Print raises them (it needs a printer).
+                PrintPageEventArgs page;
+                using (var sheet = new Bitmap(1169, 826))
+                    do
+                    {
+                        page = new PrintPageEventArgs(Graphics.FromImage(sheet), new Rectangle(100, 100, 969, 626), new Rectangle(0, 0, 1169, 826), null);
+                        Call(document, "OnPrintPage", page);
+                    } while (page.HasMorePages);
+                Assert.True(rowsAfterEachPage.Count > 1);
+                Assert.Equal(45, rowsAfterEachPage.Last());
+
+                PrintController used = null;
+                document.BeginPrint += (s, e) => { used = document.PrintController; e.Cancel = true; };
+                Set(form, "pierwszeWywolanieWydruku", true);
+                document.PrintController = new PreviewPrintController(); // as Mono's preview leaves it
+                ToolBar bar = Get<PrintPreviewDialog>(form, "printPreviewDialog1").Controls.OfType<ToolBar>().Single();
+                Call(bar, "OnButtonClick", new ToolBarButtonClickEventArgs(bar.Buttons.Cast<ToolBarButton>().Single(b => Equals(b.Tag, 0))));
+                Assert.True(used != null && !used.IsPreview);
             });
         }
     }
