@@ -38,17 +38,19 @@ namespace PCComm
         {
             string s = encoding.GetString(field, 0, field.Length);
             int i = s.IndexOf('\0');
-            // Cuts at the first NUL. A NUL at index 0 is not cut, so an all-zero field comes back
-            // as a string of NUL characters.
-            return i > 0 ? s.Remove(startIndex: i, count: s.Length - i) : s;
+            // Cuts at the first NUL, so an all-zero field comes back as an empty string.
+            return i >= 0 ? s.Remove(startIndex: i, count: s.Length - i) : s;
         }
 
         public static T FromStream<T>(Stream stream)
         {
             byte[] buffer = new byte[Marshal.SizeOf(typeof(T))];
-            int bytesRead = stream.Read(buffer, 0, buffer.Length);
-            // A read of zero bytes is treated as end of stream and returns default(T); a partial
-            // record throws instead.
+            // A stream may deliver the record in several chunks, so reading goes on until the
+            // record is whole or the stream ends. No bytes at all is treated as end of stream and
+            // returns default(T); a record cut short by the end of the stream throws instead.
+            int bytesRead = 0, chunk;
+            while (bytesRead < buffer.Length && (chunk = stream.Read(buffer, bytesRead, buffer.Length - bytesRead)) > 0)
+                bytesRead += chunk;
             if (bytesRead == 0) return default(T);
             if (bytesRead != buffer.Length)
                 throw new EndOfStreamException(

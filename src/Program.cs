@@ -35,7 +35,8 @@ namespace PCComm
 						// the list empty rather than keeping the old rows.
 						this.gvLista.Rows.Clear();
 						byte[] bytes = File.ReadAllBytes(fileName);
-						string content = encoding.GetString(bytes);
+						// A CRLF is added so that a last line without one is read too.
+						string content = encoding.GetString(bytes) + "\r\n";
 						int lineNumber = 0;
 						while (content.Length != 0)
 						{
@@ -181,6 +182,7 @@ namespace PCComm
 				{
 					rowTop = top;
 					e.HasMorePages = true;
+					font.Dispose(); cellFont.Dispose(); pen.Dispose();
 					return;
 				}
 				offsetX = 0;
@@ -194,6 +196,7 @@ namespace PCComm
 				}
 				this.i++;
 			}
+			font.Dispose(); cellFont.Dispose(); pen.Dispose();
 		}
 
 		private void btRozwin_Click(object sender, EventArgs e)
@@ -248,8 +251,8 @@ namespace PCComm
 					byte[] packet = this.comm.HexToByte(arrayList[i].ToString());
 					// Only frames with bytes 1, 2 and 3 equal to 68, 180 and 9 are taken. The
 					// length check comes first so that short lines cannot index past the end of
-					// the array.
-					if (packet.Length > 3 && packet[3] == 9 && packet[2] == 180 && packet[1] == 68)
+					// the array, nor past the serial number in bytes 4..7.
+					if (packet.Length > 7 && packet[3] == 9 && packet[2] == 180 && packet[1] == 68)
 					{
 						// The serial number is bytes 4..7 of the frame, each written as two hex
 						// digits, in reverse order, so the last byte comes first. Frame bytes 04
@@ -906,7 +909,8 @@ namespace PCComm
 					StringBuilder stringBuilder = new StringBuilder("");
 					bool done = false;
 					// The loop repeats the whole copy while the flag tells other code that the
-					// buffer is being read. Each pass appends a fresh header and all entries.
+					// buffer is being read. A failed pass is cleared, so each pass writes one
+					// header and all entries.
 					while (!done)
 					{
 						try
@@ -923,6 +927,7 @@ namespace PCComm
 						}
 						catch
 						{
+							stringBuilder.Clear();
 						}
 					}
 					// The flag is cleared before the file is written, because only the copy into

@@ -10,9 +10,9 @@ namespace PCComm
         private frmMain m_parent;
         /// <summary>
         /// Index of the last matched row; the Next search resumes from the row after it, and -1
-        /// makes it start again from row 0.
+        /// makes it start again from row 0, as it does before the first search.
         /// </summary>
-        private int wyszukany;
+        private int wyszukany = -1;
 
         public formWyszukiwanie(frmMain frm1, DataGridView _doPrzeszukania)
         {

@@ -315,23 +315,21 @@ namespace PCComm {
 														string hex = comm.ByteToHexWithoutSpace(new byte[] {surowyOdczyt[112 + addOffset], surowyOdczyt[111 + addOffset]});
 														odczytyTab.Rows[rekord][_colOdczytyHistHum12] = hex.IndexOf("F") > -1 ? (Convert.ToDouble(hex.Replace("F", "0")) / 10.0).ToString() + "%RH*" : (Convert.ToDouble(hex) / 10.0).ToString() + "%RH";
 													}
-													// These lines overwrite the values just written
-													// above from the same bytes, but without the F
-													// substitution and the asterisk. A pair containing
-													// an F nibble therefore throws here and ends in
-													// "err".
-													odczytyTab.Rows[rekord][_colOdczytyHistHum1] = (surowyOdczyt[89 + addOffset] == 255 && surowyOdczyt[90 + addOffset] == 255) ? "" : (Convert.ToDouble(comm.ByteToHexWithoutSpace(new byte[] {surowyOdczyt[90 + addOffset], surowyOdczyt[89 + addOffset]})) / 10.0).ToString() + "%RH";
-													odczytyTab.Rows[rekord][_colOdczytyHistHum2] = (surowyOdczyt[91 + addOffset] == 255 && surowyOdczyt[92 + addOffset] == 255) ? "" : (Convert.ToDouble(comm.ByteToHexWithoutSpace(new byte[] {surowyOdczyt[92 + addOffset], surowyOdczyt[91 + addOffset]})) / 10.0).ToString() + "%RH";
-													odczytyTab.Rows[rekord][_colOdczytyHistHum3] = (surowyOdczyt[93 + addOffset] == 255 && surowyOdczyt[94 + addOffset] == 255) ? "" : (Convert.ToDouble(comm.ByteToHexWithoutSpace(new byte[] {surowyOdczyt[94 + addOffset], surowyOdczyt[93 + addOffset]})) / 10.0).ToString() + "%RH";
-													odczytyTab.Rows[rekord][_colOdczytyHistHum4] = (surowyOdczyt[95 + addOffset] == 255 && surowyOdczyt[96 + addOffset] == 255) ? "" : (Convert.ToDouble(comm.ByteToHexWithoutSpace(new byte[] {surowyOdczyt[96 + addOffset], surowyOdczyt[95 + addOffset]})) / 10.0).ToString() + "%RH";
-													odczytyTab.Rows[rekord][_colOdczytyHistHum5] = (surowyOdczyt[97 + addOffset] == 255 && surowyOdczyt[98 + addOffset] == 255) ? "" : (Convert.ToDouble(comm.ByteToHexWithoutSpace(new byte[] {surowyOdczyt[98 + addOffset], surowyOdczyt[97 + addOffset]})) / 10.0).ToString() + "%RH";
-													odczytyTab.Rows[rekord][_colOdczytyHistHum6] = (surowyOdczyt[99 + addOffset] == 255 && surowyOdczyt[100 + addOffset] == 255) ? "" : (Convert.ToDouble(comm.ByteToHexWithoutSpace(new byte[] {surowyOdczyt[100 + addOffset], surowyOdczyt[99 + addOffset]})) / 10.0).ToString() + "%RH";
-													odczytyTab.Rows[rekord][_colOdczytyHistHum7] = (surowyOdczyt[101 + addOffset] == 255 && surowyOdczyt[102 + addOffset] == 255) ? "" : (Convert.ToDouble(comm.ByteToHexWithoutSpace(new byte[] {surowyOdczyt[102 + addOffset], surowyOdczyt[101 + addOffset]})) / 10.0).ToString() + "%RH";
-													odczytyTab.Rows[rekord][_colOdczytyHistHum8] = (surowyOdczyt[103 + addOffset] == 255 && surowyOdczyt[104 + addOffset] == 255) ? "" : (Convert.ToDouble(comm.ByteToHexWithoutSpace(new byte[] {surowyOdczyt[104 + addOffset], surowyOdczyt[103 + addOffset]})) / 10.0).ToString() + "%RH";
-													odczytyTab.Rows[rekord][_colOdczytyHistHum9] = (surowyOdczyt[105 + addOffset] == 255 && surowyOdczyt[106 + addOffset] == 255) ? "" : (Convert.ToDouble(comm.ByteToHexWithoutSpace(new byte[] {surowyOdczyt[106 + addOffset], surowyOdczyt[105 + addOffset]})) / 10.0).ToString() + "%RH";
-													odczytyTab.Rows[rekord][_colOdczytyHistHum10] = (surowyOdczyt[107 + addOffset] == 255 && surowyOdczyt[108 + addOffset] == 255) ? "" : (Convert.ToDouble(comm.ByteToHexWithoutSpace(new byte[] {surowyOdczyt[108 + addOffset], surowyOdczyt[107 + addOffset]})) / 10.0).ToString() + "%RH";
-													odczytyTab.Rows[rekord][_colOdczytyHistHum11] = (surowyOdczyt[109 + addOffset] == 255 && surowyOdczyt[110 + addOffset] == 255) ? "" : (Convert.ToDouble(comm.ByteToHexWithoutSpace(new byte[] {surowyOdczyt[110 + addOffset], surowyOdczyt[109 + addOffset]})) / 10.0).ToString() + "%RH";
-													odczytyTab.Rows[rekord][_colOdczytyHistHum12] = (surowyOdczyt[111 + addOffset] == 255 && surowyOdczyt[112 + addOffset] == 255) ? "" : (Convert.ToDouble(comm.ByteToHexWithoutSpace(new byte[] {surowyOdczyt[112 + addOffset], surowyOdczyt[111 + addOffset]})) / 10.0).ToString() + "%RH";
+													// These lines empty the slots whose pair is 255 and
+													// keep the values written above, with their F
+													// substitution and asterisk.
+													odczytyTab.Rows[rekord][_colOdczytyHistHum1] = (surowyOdczyt[89 + addOffset] == 255 && surowyOdczyt[90 + addOffset] == 255) ? "" : odczytyTab.Rows[rekord][_colOdczytyHistHum1];
+													odczytyTab.Rows[rekord][_colOdczytyHistHum2] = (surowyOdczyt[91 + addOffset] == 255 && surowyOdczyt[92 + addOffset] == 255) ? "" : odczytyTab.Rows[rekord][_colOdczytyHistHum2];
+													odczytyTab.Rows[rekord][_colOdczytyHistHum3] = (surowyOdczyt[93 + addOffset] == 255 && surowyOdczyt[94 + addOffset] == 255) ? "" : odczytyTab.Rows[rekord][_colOdczytyHistHum3];
+													odczytyTab.Rows[rekord][_colOdczytyHistHum4] = (surowyOdczyt[95 + addOffset] == 255 && surowyOdczyt[96 + addOffset] == 255) ? "" : odczytyTab.Rows[rekord][_colOdczytyHistHum4];
+													odczytyTab.Rows[rekord][_colOdczytyHistHum5] = (surowyOdczyt[97 + addOffset] == 255 && surowyOdczyt[98 + addOffset] == 255) ? "" : odczytyTab.Rows[rekord][_colOdczytyHistHum5];
+													odczytyTab.Rows[rekord][_colOdczytyHistHum6] = (surowyOdczyt[99 + addOffset] == 255 && surowyOdczyt[100 + addOffset] == 255) ? "" : odczytyTab.Rows[rekord][_colOdczytyHistHum6];
+													odczytyTab.Rows[rekord][_colOdczytyHistHum7] = (surowyOdczyt[101 + addOffset] == 255 && surowyOdczyt[102 + addOffset] == 255) ? "" : odczytyTab.Rows[rekord][_colOdczytyHistHum7];
+													odczytyTab.Rows[rekord][_colOdczytyHistHum8] = (surowyOdczyt[103 + addOffset] == 255 && surowyOdczyt[104 + addOffset] == 255) ? "" : odczytyTab.Rows[rekord][_colOdczytyHistHum8];
+													odczytyTab.Rows[rekord][_colOdczytyHistHum9] = (surowyOdczyt[105 + addOffset] == 255 && surowyOdczyt[106 + addOffset] == 255) ? "" : odczytyTab.Rows[rekord][_colOdczytyHistHum9];
+													odczytyTab.Rows[rekord][_colOdczytyHistHum10] = (surowyOdczyt[107 + addOffset] == 255 && surowyOdczyt[108 + addOffset] == 255) ? "" : odczytyTab.Rows[rekord][_colOdczytyHistHum10];
+													odczytyTab.Rows[rekord][_colOdczytyHistHum11] = (surowyOdczyt[109 + addOffset] == 255 && surowyOdczyt[110 + addOffset] == 255) ? "" : odczytyTab.Rows[rekord][_colOdczytyHistHum11];
+													odczytyTab.Rows[rekord][_colOdczytyHistHum12] = (surowyOdczyt[111 + addOffset] == 255 && surowyOdczyt[112 + addOffset] == 255) ? "" : odczytyTab.Rows[rekord][_colOdczytyHistHum12];
 												} catch { odczytyTab.Rows[rekord][_colOdczytyHistHum1] = "err"; }
 											}
 										}
@@ -394,6 +392,9 @@ namespace PCComm {
 						}
 					} catch {
 						tbErrorPrzepisania.Text = "Ostatnie przerwanie przypisania: " + DateTime.Now.ToString();
+						// A reading that cannot be processed is removed as well, so that the
+						// working list still empties and the next batch is taken.
+						listaOdczytowDoWrzucenia.RemoveAt(odczyt); odczyt--; iloscWBuforze--;
 					}
 				}
 				// Only the very first pass is allowed to handle the whole buffer without the

@@ -429,6 +429,7 @@ namespace PCComm
             catch
             {
             }
+            if (key != null) key.Close();
             dialog.FilterIndex = num;
             dialog.AddExtension = true;
             dialog.RestoreDirectory = true;

@@ -82,6 +82,10 @@ namespace PCComm
                     chartWykres.Series[0].Points.AddXY(i, odc[i]);
                 }
             }
+            else
+            {
+                MessageBox.Show(ed("langOperacjaNieudana"));
+            }
 
         }
         #endregion
@@ -290,14 +294,16 @@ namespace PCComm
         {
             comm.lagProgramowania = false;
 
+            // The clock is read once, so that every field of the packet holds the same moment.
+            byte[] dataczas = dataczasNaBCD();
             comm.pakietProgramowania[0] = 120;
-            comm.pakietProgramowania[1] = dataczasNaBCD()[0];
-            comm.pakietProgramowania[2] = dataczasNaBCD()[1];
-            comm.pakietProgramowania[3] = dataczasNaBCD()[2];
-            comm.pakietProgramowania[4] = dataczasNaBCD()[3];
-            comm.pakietProgramowania[5] = dataczasNaBCD()[4];
-            comm.pakietProgramowania[6] = dataczasNaBCD()[5];
-            comm.pakietProgramowania[7] = dataczasNaBCD()[6];
+            comm.pakietProgramowania[1] = dataczas[0];
+            comm.pakietProgramowania[2] = dataczas[1];
+            comm.pakietProgramowania[3] = dataczas[2];
+            comm.pakietProgramowania[4] = dataczas[3];
+            comm.pakietProgramowania[5] = dataczas[4];
+            comm.pakietProgramowania[6] = dataczas[5];
+            comm.pakietProgramowania[7] = dataczas[6];
 
             comm.pakietProgramowania[8] = conf0();
             comm.pakietProgramowania[9] = conf1();
@@ -390,6 +396,7 @@ namespace PCComm
                         gvLista.Rows.Add(new object[]{mtbID.Text,
                         mtbNumerSeryjny.Text, 
                         mtbUlica.Text, mtbLokal.Text, mtbNazwisko.Text, mtbImie.Text, mtbMiasto.Text}); //dodaj  wodomierz do listy
+                        rtbStatusProgramowania.AppendText(ed("langProgramowanieDodanoDoListy") + "\n" + mtbID.Text + " / " + mtbNumerSeryjny.Text);
                         if (!chZachowajImieINazwisko.Checked)
                         {
                             mtbNazwisko.Text = "";
@@ -405,7 +412,6 @@ namespace PCComm
                             mtbUlica.Text = "";
                             mtbMiasto.Text = "";
                         }
-                        rtbStatusProgramowania.AppendText(ed("langProgramowanieDodanoDoListy") + "\n" + mtbID.Text + " / " + mtbNumerSeryjny.Text);
                         btZapisz_Click(sender, e);
                     }
                     else
@@ -582,8 +588,11 @@ namespace PCComm
                     tw.Write(textOut);
                     tw.Close();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    // A failed copy is tried again; a file that cannot be written is reported in
+                    // the log box.
+                    if (done) rtbDisplay.AppendText(ex.Message + "\n");
                 }
             }
             try
@@ -655,7 +664,7 @@ namespace PCComm
                 else
                 {
                     odczytyTabView.Sort = odczytyTab.Columns[_colOdczytyNr].ColumnName + " DESC";
-                    odczytyTabView.Sort = odczytyTab.Columns[_colOdczytyUlica].ColumnName + " ASC";
+                    odczytyTabView.Sort = odczytyTab.Columns[_colOdczytyUlica].ColumnName + " ASC, " + odczytyTabView.Sort;
                 }
 
                 odczytyTab = odczytyTabView.ToTable();

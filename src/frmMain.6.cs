@@ -312,9 +312,10 @@ namespace PCComm
 
                         if (byteBuffer.Length > 0)
                         {
-                            // The header must end with CRLF. A file that has no CRLF gives -1
-                            // here, the Substring throws, and the catch shows the exception.
-                            int length1 = textBuffer.IndexOf("\r\n");
+                            // The header ends at the first CR or LF, or with the text when the
+                            // file has a single line.
+                            int length1 = textBuffer.IndexOfAny(new char[] { '\r', '\n' });
+                            if (length1 == -1) length1 = textBuffer.Length;
 
                             int length = textBuffer.Length;
                             String buforPierwszaLiniaCSV = textBuffer.Substring(0, length1);
@@ -426,7 +427,7 @@ namespace PCComm
                     
                     int licznikPetliWczytywania = 0;
 
-                    // Splits on CRLF, or on a lone CR when no CRLF remains. A final line with
+                    // Splits on CRLF, or on a lone CR or LF when no CRLF remains. A final line with
                     // neither gets a CRLF appended so that it is consumed. Note that CRLF is
                     // searched across the whole rest of the text, so a CR-only line that comes
                     // before a later CRLF is not split off on its own.
@@ -438,7 +439,7 @@ namespace PCComm
 
                         if (length1 == -1)
                         {
-                            length1 = textBuffer.IndexOf("\r");
+                            length1 = textBuffer.IndexOfAny(new char[] { '\r', '\n' });
 
                             if (length1 != -1)
                             {
@@ -787,9 +788,9 @@ namespace PCComm
             try
             {
                 RegistryKey myKey = Registry.CurrentUser.OpenSubKey(kluczRejestru, true);
-                // If the key or value is missing, the exception is swallowed and the built-in
-                // DomyslnaKonfiguracja is applied instead.
-                domyslna = myKey.GetValue("defaultconfsettings").ToString();
+                // A missing value leaves the built-in DomyslnaKonfiguracja; a missing key throws,
+                // the exception is swallowed and DomyslnaKonfiguracja is applied as well.
+                domyslna = myKey.GetValue("defaultconfsettings", domyslna).ToString();
                 myKey.Close();
             }
             catch { }

@@ -326,7 +326,9 @@ namespace PCComm
                         try
                         {
                             byte[] dane = File.ReadAllBytes(FilenameImport);
-                            String czyt = ascii.GetString(dane);
+                            // Lines may end in CRLF or in LF alone, and the last one in neither:
+                            // every line is given a CRLF.
+                            String czyt = ascii.GetString(dane).Replace("\r\n", "\n").Replace("\n", "\r\n") + "\r\n";
 
                             int IIndex = 0;
                             String[] ArrWyrazy;
@@ -378,7 +380,8 @@ namespace PCComm
                     try
                     {
                         byte[] dane = File.ReadAllBytes(FilenameImport);
-                        String czyt = ascii.GetString(dane);
+                        // As in CSV files, every line is given a CRLF.
+                        String czyt = ascii.GetString(dane).Replace("\r\n", "\n").Replace("\n", "\r\n") + "\r\n";
 
                         int IIndex = 0;
                         while (czyt.Length != 0)
@@ -502,7 +505,7 @@ namespace PCComm
 
                 // The ignore checkboxes clear a flag before it is written, so it shows neither in
                 // its column nor in the count.
-                if (chIgnorujPlombe.Checked) flaga_INT8 = 0;
+                if (chIgnorujPlombe.Checked) flaga_SEAL = 0;
                 if (chIgnorujQmax.Checked) flaga_MaxFlow = 0;
                 if (chIgnorujWsteczny.Checked) flaga_REVERSE = 0;
 
@@ -675,10 +678,12 @@ namespace PCComm
                     if (lagTime == 1) dateComment += ed("langgvListaOptyka");
                     if (lagSeal == 1) dateComment += ed("langgvListaPlomba");
 
-                    // The date column is filled only when a lag flag is set; with none set nothing
-                    // is appended, so that row gets one column fewer.
+                    // The date column is filled only when a lag flag is set; with none set it
+                    // stays empty, so the row keeps its column count.
                     if (lagMonth == 1 || lagTime == 1 || lagSeal == 1)
                         elementout.Append(separator + sMonthInterval + dateComment);
+                    else
+                        elementout.Append(separator);
                 }
                 else
                     elementout.Append(separator);
@@ -1066,6 +1071,7 @@ namespace PCComm
             catch
             {
             }
+            if (key != null) key.Close();
 
             tbImportSeparator.Text = sSeparatorImport;
         }
@@ -1085,6 +1091,7 @@ namespace PCComm
             {
 
             }
+            if (key != null) key.Close();
 
             if (importSetupString.Length > 0)
             {

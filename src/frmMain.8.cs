@@ -852,6 +852,7 @@ namespace PCComm
                 comm.PlikKluczyAES=tbPlikKluczyAES.Text;
             }
             catch { }
+            if (key1 != null) key1.Close();
             if (File.Exists(tbPlikKluczyAES.Text) == true)
             {
                 comm.wczytajPlikKluczy();
@@ -922,9 +923,8 @@ namespace PCComm
             byte dni = (byte)(b4 & 0x1F);
             byte miesiace = (byte)(b5 & 0x0F);
             UInt16 lata = (UInt16)(((b4 & 0xE0) >> 5) + ((b5 & 0xF0) >> 4) * 8 + 2000);
-            // Out-of-range fields are replaced by defaults. The day is only checked against 1 to
-            // 31, though, so a day past the end of its month still makes the DateTime constructor
-            // throw.
+            // Out-of-range fields are replaced by defaults, and a day past the end of its month
+            // becomes the 1st.
             if (sekundy > 59)
                 sekundy = 0;
             if (minuty > 59)
@@ -943,6 +943,8 @@ namespace PCComm
                 lata = 2000;
             if (lata > 2099)
                 lata = 2000;
+            if (dni > DateTime.DaysInMonth(lata, miesiace))
+                dni = 1;
             DateTime data = new DateTime(lata, miesiace, dni, godziny, minuty, sekundy);
             return data.ToString();
         }

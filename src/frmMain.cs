@@ -257,6 +257,8 @@ namespace PCComm
         private void WczytajTlumaczenieZPliku()
         {
             ArrayList tablicaString = new ArrayList();
+            // The line on which each entry of tablicaString ends, for the error report.
+            ArrayList liniaWpisu = new ArrayList();
             ArrayList wykrytoBlad = new ArrayList();
 
             int liczbaLini = 0;
@@ -318,6 +320,7 @@ namespace PCComm
                                 // "Tak","Yes"; x` becomes `langX = "Tak","Yes"`.
                                 linia = linia.Remove(linia.IndexOf(";"), linia.Length - linia.IndexOf(";"));
                                 tablicaString.Add(linia);
+                                liniaWpisu.Add(liczbaLini);
                                 linia = "";
                             }
                         }
@@ -350,7 +353,7 @@ namespace PCComm
                         // down by the division.
                         if ( licznikCudzyslowia != (liczbaJezykow * 2) )
                         {
-                            wykrytoBlad.Add(nazwaZmiennej + " at line " + liczbaLini.ToString());
+                            wykrytoBlad.Add(nazwaZmiennej + " at line " + liniaWpisu[i].ToString());
                         }
 
                         licznikCudzyslowia /= 2;

@@ -69,8 +69,9 @@ namespace PCComm.Tests
         /// <summary>
         /// Answers the next modal dialogs of this UI thread in turn: a path fills a file dialog and
         /// presses Save/Open, any other text presses the button with that text (a message box).
+        /// Disposing the result drops the answers that no dialog took.
         /// </summary>
-        public static void Answer(params string[] answers)
+        public static IDisposable Answer(params string[] answers)
         {
             var pending = new System.Collections.Generic.Queue<string>(answers);
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -89,6 +90,7 @@ namespace PCComm.Tests
                 controls.OfType<Button>().First(b => b.Visible && b.Text.Replace("&", "") == answer).PerformClick();
             };
             timer.Start();
+            return timer;
         }
 
         private static System.Collections.Generic.IEnumerable<Control> All(Control parent)

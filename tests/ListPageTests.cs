@@ -53,6 +53,23 @@ namespace PCComm.Tests
         }
 
         [Fact]
+        public void NextBeforeAnyOtherSearchFindsAMatchInTheFirstRow()
+        {
+            Run(form =>
+            {
+                for (int i = 1; i <= 3; i++) form.gvLista.Rows.Add("id" + i, "0000000" + i, "Street", i.ToString(), i == 1 ? "Nowak" : "Lis", "", "");
+                form.gvLista.CurrentCell = form.gvLista[0, 2];
+                using (var szukaj = new formWyszukiwanie(form, form.gvLista))
+                using (Answer("OK"))
+                {
+                    Get<TextBox>(szukaj, "tbTekst").Text = "nowak";
+                    Click(szukaj, "btNastepny_Click");
+                    Assert.Equal(0, form.gvLista.CurrentCell.RowIndex);
+                }
+            });
+        }
+
+        [Fact]
         public void DeleteWithoutAskingKeepsTheRowAsADeletedRecordOfTheFile()
         {
             string plik = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".15t");

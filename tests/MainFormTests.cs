@@ -102,7 +102,7 @@ namespace PCComm.Tests
         {
             Run(form =>
             {
-                Lista(form, "00000042", "12345678");
+                Lista(form, "00000042", "12345678", "00000099");
                 CommunicationManager comm = form.comm;
                 comm.listaOdczytow.Clear();
                 DateTime czas = new DateTime(2026, 12, 13, 10, 20, 30);
@@ -121,6 +121,20 @@ namespace PCComm.Tests
                 Assert.Equal("23.4°C", wiersz[31]);
                 Assert.Equal("23.4%RH", wiersz[43]);
                 Assert.Equal(DBNull.Value, Get<DataTable>(form, "odczytyTab").Rows[0][8]);
+
+                // A frame too short to be read is dropped, and the frames after it still come in:
+                // here a humidity-only frame (the temperature block cut out) whose first history
+                // value is flagged with an F nibble.
+                comm.DodajDoListy("00000042", new byte[16]);
+                for (int i = 0; i < 3; i++) Click(form, "timer1_Tick");
+                byte[] ramka = Receiver.Data(("00000099;20.0;45.5;0;2026-12-13 10:20:30;" + string.Join(" ", Enumerable.Repeat("23.4", 12))).Split(';'));
+                ramka[90] = 0xF2;
+                comm.DodajDoListy("00000099", ramka.Take(17).Concat(ramka.Skip(46)).ToArray());
+                for (int i = 0; i < 3; i++) Click(form, "timer1_Tick");
+                DataRow wilgotnosc = Get<DataTable>(form, "odczytyTab").Rows[2];
+                Assert.Equal("45.5%RH", wilgotnosc[24]);
+                Assert.Equal("23.4%RH*", wilgotnosc[43]);
+                Assert.Equal("23.4%RH", wilgotnosc[54]);
             });
         }
     }

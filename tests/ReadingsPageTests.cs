@@ -129,5 +129,24 @@ namespace PCComm.Tests
                 Assert.True(odczyty.Columns[4].ReadOnly);
             });
         }
+
+        [Fact]
+        public void ABufferRowInCsvKeepsItsColumnsAndTheIgnoredSealIsLeftOut()
+        {
+            // A buffer line with the seal and INT8 flags set (status 28) and an interval block
+            // whose middle byte holds the lag flags.
+            Func<string, string> wpis = interwal => "12345678" + new string('0', 26) + "3000012345000" + "2026-12-13 10:20:30" + new string('0', 27) + "28" + new string('0', 18) + "02" + interwal;
+            Run(form =>
+            {
+                Get<CheckBox>(form, "chIgnorujPlombe").Checked = true;
+                string[] bezOpoznien = ((string)Call(form, "bufor2csv", wpis("261213"))).Split(';');
+                string[] zOpoznieniem = ((string)Call(form, "bufor2csv", wpis("26A313"))).Split(';');
+                Assert.Equal(27, bezOpoznien.Length);
+                Assert.Equal(27, zOpoznieniem.Length);
+                Assert.Equal(new[] { "", "", "1", "", "1" }, bezOpoznien.Skip(5).Take(5));
+                Assert.Equal("", bezOpoznien[11]);
+                Assert.StartsWith("2026.03.13 ", zOpoznieniem[11]);
+            });
+        }
     }
 }
