@@ -56,7 +56,7 @@ namespace PCComm {
 								// The hex payload starts at a fixed character position in the
 								// reading text. The part before it holds the device number and the
 								// reading time.
-								byte[] surowyOdczyt = comm.HexToByte(odczytRadiowy.Substring(_colOdczytyHistTemp3, odczytRadiowy.Length - _colOdczytyHistTemp3));
+								byte[] surowyOdczyt = comm.HexToByte(odczytRadiowy.Substring(33, odczytRadiowy.Length - 33));
 								bool bladRozszyfrowaniaIndywidualny = false;
 								bool odczytZaszyfrowany = true;
 								bool zaszyfrowany = false;
@@ -79,7 +79,7 @@ namespace PCComm {
 									// decrypted bytes both equal the expected check value.
 									// Otherwise the row is not updated and is shown as still
 									// encrypted.
-									odczytZaszyfrowany = surowyOdczyt[15] == _colOdczytyHistHum5 && surowyOdczyt[16] == _colOdczytyHistHum5;
+									odczytZaszyfrowany = surowyOdczyt[15] == 47 && surowyOdczyt[16] == 47;
 									// A device with no individual key is treated as a failed
 									// decryption, even though the check bytes were never decoded.
 									if(bladRozszyfrowaniaIndywidualny) odczytZaszyfrowany = false;
@@ -92,10 +92,10 @@ namespace PCComm {
 									// The temperature block is present only when its marker byte
 									// equals 101. Humidity is tested only after a temperature
 									// block, because without one the humidity block is assumed.
-									bool pelnyOdczytTemp = surowyOdczyt[_colOdczytyMinTempLastHour + keyOffset] == 101;
+									bool pelnyOdczytTemp = surowyOdczyt[20 + keyOffset] == 101;
 									bool pelnyOdczytHum = false;
 									if(pelnyOdczytTemp) {
-										pelnyOdczytHum = surowyOdczyt[_colOdczytyHistHum3 + keyOffset] == 251;
+										pelnyOdczytHum = surowyOdczyt[45 + keyOffset] == 251;
 									} else {
 										pelnyOdczytHum = true;
 									}
@@ -103,16 +103,16 @@ namespace PCComm {
 									// present block plus the fixed header and trailer. History
 									// bytes are read only in that case, so short frames stop at
 									// the module time.
-									bool pelnyOdczyt = surowyOdczyt.Length > (pelnyOdczytHum ? _colOdczytyHistTemp6 : 0) + (pelnyOdczytTemp ? _colOdczytyMinHumLastDay : 0) + 8 + 15 + keyOffset + _colOdczytyMinTempLastHour;
+									bool pelnyOdczyt = surowyOdczyt.Length > (pelnyOdczytHum ? 36 : 0) + (pelnyOdczytTemp ? 29 : 0) + 8 + 15 + keyOffset + 20;
 									// usuniecie wszystkich dotychczasowych wartosci z rekordu
 									for(int i = _colOdczytyCzasOdczytu; i <= _colOdczytyHistHum12; i++) { odczytyTab.Rows[rekord][i] = ""; }
 									byte permOption = surowyOdczyt[8];
 									// Fields are filled only when byte 8 is at least 16. Otherwise
 									// the row is left cleared apart from the hide flag.
 									if(permOption >= 16) {	// jest opcja formatu danych - moze byc zaszyfrowana wiec pole 8 powyzej
-										odczytyTab.Rows[rekord][_colOdczytyCzasOdczytu] = odczytRadiowy.Substring(11, _colOdczytyAvgTempLastDay);
+										odczytyTab.Rows[rekord][_colOdczytyCzasOdczytu] = odczytRadiowy.Substring(11, 19);
 										if(zaszyfrowany) {
-											if(surowyOdczyt[15] != _colOdczytyHistHum5 || surowyOdczyt[16] != _colOdczytyHistHum5) odczytyTab.Rows[rekord][_colOdczytyAESCheck] = ed("langOdczytyZaszyfrowane");
+											if(surowyOdczyt[15] != 47 || surowyOdczyt[16] != 47) odczytyTab.Rows[rekord][_colOdczytyAESCheck] = ed("langOdczytyZaszyfrowane");
 											else odczytyTab.Rows[rekord][_colOdczytyAESCheck] = "OK";
 										} else odczytyTab.Rows[rekord][_colOdczytyAESCheck] = "-";
 										int addOffset = keyOffset;
@@ -123,7 +123,7 @@ namespace PCComm {
 										if((byte)((surowyOdczyt[12] & 4) / 4) == 1) { odczytyTab.Rows[rekord][_colOdczytyAlarmBattery] = "1"; sumaAlarmow++; }
 										if((byte)((surowyOdczyt[12] & 8) / 8) == 1) { odczytyTab.Rows[rekord][_colOdczytyAlarmOpen] = "1"; sumaAlarmow++; }
 										if((byte)((surowyOdczyt[12] & 16) / 16) == 1) { odczytyTab.Rows[rekord][_colOdczytyAlarmSensor] = "1"; sumaAlarmow++; }
-										if((byte)((surowyOdczyt[12] & _colOdczytyHistTemp2) / _colOdczytyHistTemp2) == 1) { odczytyTab.Rows[rekord][_colOdczytyAlarmTemperatureExceeds] = "1"; sumaAlarmow++; }
+										if((byte)((surowyOdczyt[12] & 32) / 32) == 1) { odczytyTab.Rows[rekord][_colOdczytyAlarmTemperatureExceeds] = "1"; sumaAlarmow++; }
 										if((byte)((surowyOdczyt[12] & 64) / 64) == 1) { odczytyTab.Rows[rekord][_colOdczytyAlarmHumidityExceeds] = "1"; sumaAlarmow++; }
 										odczytyTab.Rows[rekord][_colOdczytyAlarmy] = sumaAlarmow.ToString();
 										if(pelnyOdczytTemp) {
@@ -131,26 +131,26 @@ namespace PCComm {
 											// byte first, high byte times 256. The word is then
 											// passed to wartoscZeZnakiem. For example, bytes 0x2C
 											// and 0x01 give the word 300.
-											odczytyTab.Rows[rekord][_colOdczytyCurrentTemp] = wartoscZeZnakiem((ushort)(surowyOdczyt[_colOdczytyCurrentTemp + addOffset] + surowyOdczyt[_colOdczytyAvgTempLastHour + addOffset] * 256)).ToString() + "°C";
-											odczytyTab.Rows[rekord][_colOdczytyAvgTempLastHour] = wartoscZeZnakiem((ushort)(surowyOdczyt[_colOdczytyMaxTempLastHour + addOffset] + surowyOdczyt[_colOdczytyMinTempLastDay + addOffset] * 256)).ToString() + "°C";
-											odczytyTab.Rows[rekord][_colOdczytyAvgTempLastDay] = wartoscZeZnakiem((ushort)(surowyOdczyt[_colOdczytyAvgHumLastDay + addOffset] + surowyOdczyt[_colOdczytyMinHumLastHour + addOffset] * 256)).ToString() + "°C";
-											odczytyTab.Rows[rekord][_colOdczytyMinTempLastHour] = wartoscZeZnakiem((ushort)(surowyOdczyt[_colOdczytyMaxHumLastDay + addOffset] + surowyOdczyt[_colOdczytyHistTemp1 + addOffset] * 256)).ToString() + "°C";
-											odczytyTab.Rows[rekord][_colOdczytyMaxTempLastHour] = wartoscZeZnakiem((ushort)(surowyOdczyt[_colOdczytyHistTemp4 + addOffset] + surowyOdczyt[_colOdczytyHistTemp5 + addOffset] * 256)).ToString() + "°C";
-											odczytyTab.Rows[rekord][_colOdczytyMinTempLastDay] = wartoscZeZnakiem((ushort)(surowyOdczyt[_colOdczytyHistTemp8 + addOffset] + surowyOdczyt[_colOdczytyHistTemp9 + addOffset] * 256)).ToString() + "°C";
-											odczytyTab.Rows[rekord][_colOdczytyMaxTempLastDay] = wartoscZeZnakiem((ushort)(surowyOdczyt[_colOdczytyHistTemp12 + addOffset] + surowyOdczyt[_colOdczytyHistHum1 + addOffset] * 256)).ToString() + "°C";
-										} else addOffset -= _colOdczytyMinHumLastDay;
+											odczytyTab.Rows[rekord][_colOdczytyCurrentTemp] = wartoscZeZnakiem((ushort)(surowyOdczyt[17 + addOffset] + surowyOdczyt[18 + addOffset] * 256)).ToString() + "°C";
+											odczytyTab.Rows[rekord][_colOdczytyAvgTempLastHour] = wartoscZeZnakiem((ushort)(surowyOdczyt[21 + addOffset] + surowyOdczyt[22 + addOffset] * 256)).ToString() + "°C";
+											odczytyTab.Rows[rekord][_colOdczytyAvgTempLastDay] = wartoscZeZnakiem((ushort)(surowyOdczyt[26 + addOffset] + surowyOdczyt[27 + addOffset] * 256)).ToString() + "°C";
+											odczytyTab.Rows[rekord][_colOdczytyMinTempLastHour] = wartoscZeZnakiem((ushort)(surowyOdczyt[30 + addOffset] + surowyOdczyt[31 + addOffset] * 256)).ToString() + "°C";
+											odczytyTab.Rows[rekord][_colOdczytyMaxTempLastHour] = wartoscZeZnakiem((ushort)(surowyOdczyt[34 + addOffset] + surowyOdczyt[35 + addOffset] * 256)).ToString() + "°C";
+											odczytyTab.Rows[rekord][_colOdczytyMinTempLastDay] = wartoscZeZnakiem((ushort)(surowyOdczyt[38 + addOffset] + surowyOdczyt[39 + addOffset] * 256)).ToString() + "°C";
+											odczytyTab.Rows[rekord][_colOdczytyMaxTempLastDay] = wartoscZeZnakiem((ushort)(surowyOdczyt[42 + addOffset] + surowyOdczyt[43 + addOffset] * 256)).ToString() + "°C";
+										} else addOffset -= 29;
 										if(pelnyOdczytHum) {
 											// Humidity is an unsigned little endian word in
 											// tenths. For example, bytes 0x6F and 0x02 give 623,
 											// shown as 62.3%RH.
-											odczytyTab.Rows[rekord][_colOdczytyCurrentHum] = ((surowyOdczyt[_colOdczytyHistHum5 + addOffset] + surowyOdczyt[_colOdczytyHistHum6 + addOffset] * 256) / 10.0).ToString() + "%RH";
-											odczytyTab.Rows[rekord][_colOdczytyAvgHumLastHour] = ((surowyOdczyt[_colOdczytyHistHum10 + addOffset] + surowyOdczyt[_colOdczytyHistHum11 + addOffset] * 256) / 10.0).ToString() + "%RH";
+											odczytyTab.Rows[rekord][_colOdczytyCurrentHum] = ((surowyOdczyt[47 + addOffset] + surowyOdczyt[48 + addOffset] * 256) / 10.0).ToString() + "%RH";
+											odczytyTab.Rows[rekord][_colOdczytyAvgHumLastHour] = ((surowyOdczyt[52 + addOffset] + surowyOdczyt[53 + addOffset] * 256) / 10.0).ToString() + "%RH";
 											odczytyTab.Rows[rekord][_colOdczytyAvgHumLastDay] = ((surowyOdczyt[58 + addOffset] + surowyOdczyt[59 + addOffset] * 256) / 10.0).ToString() + "%RH";
 											odczytyTab.Rows[rekord][_colOdczytyMinHumLastHour] = ((surowyOdczyt[63 + addOffset] + surowyOdczyt[64 + addOffset] * 256) / 10.0).ToString() + "%RH";
 											odczytyTab.Rows[rekord][_colOdczytyMaxHumLastHour] = ((surowyOdczyt[68 + addOffset] + surowyOdczyt[69 + addOffset] * 256) / 10.0).ToString() + "%RH";
 											odczytyTab.Rows[rekord][_colOdczytyMinHumLastDay] = ((surowyOdczyt[73 + addOffset] + surowyOdczyt[74 + addOffset] * 256) / 10.0).ToString() + "%RH";
 											odczytyTab.Rows[rekord][_colOdczytyMaxHumLastDay] = ((surowyOdczyt[78 + addOffset] + surowyOdczyt[79 + addOffset] * 256) / 10.0).ToString() + "%RH";
-										} else addOffset -= _colOdczytyHistTemp6;
+										} else addOffset -= 36;
 										odczytyTab.Rows[rekord][_colOdczytyCzasWModule] = DataCzas13757(surowyOdczyt[82 + addOffset], surowyOdczyt[83 + addOffset], surowyOdczyt[84 + addOffset], surowyOdczyt[85 + addOffset], surowyOdczyt[86 + addOffset], surowyOdczyt[87 + addOffset]);
 										if(pelnyOdczyt) {
 											// With both blocks, the twelve history words are split
@@ -355,7 +355,7 @@ namespace PCComm {
 									break;
 								}
 							}
-							if(!znalezionoWLiscieSpozaListy) gvSpozaListy.Rows.Add(odczytRadiowy.Substring(0, 8), odczytRadiowy.Substring(11, _colOdczytyAvgTempLastDay), odczytRadiowy.Substring(_colOdczytyHistTemp3, odczytRadiowy.Length - _colOdczytyHistTemp3));
+							if(!znalezionoWLiscieSpozaListy) gvSpozaListy.Rows.Add(odczytRadiowy.Substring(0, 8), odczytRadiowy.Substring(11, 19), odczytRadiowy.Substring(33, odczytRadiowy.Length - 33));
 						}
 						iteracja++;
 						// The processed item is removed, and the index and count are stepped back
@@ -413,7 +413,7 @@ namespace PCComm {
 				int pomiarTempa = (int)dt3.TotalMilliseconds;
 				// The measured duration is raised to a floor value, so the timer interval cannot
 				// fall toward zero.
-				if(pomiarTempa < _colOdczytyHistHum8) pomiarTempa = _colOdczytyHistHum8;
+				if(pomiarTempa < 50) pomiarTempa = 50;
 				// The last five tick durations are kept, newest at index 0. The interval is set to
 				// twice their average; for example, durations of 100, 120, 80, 100 and 100 ms give
 				// an interval of 200 ms.
@@ -427,7 +427,7 @@ namespace PCComm {
 					if(kierunekdupika == 1) dupum = ">"; else dupum = "<";
 					for(int i = 0; i <= dupik; i++) dupum = " " + dupum;
 					if(kierunekdupika == 1) dupik++; else dupik--;
-					if(dupik == _colOdczytyMinTempLastHour) kierunekdupika = 0;
+					if(dupik == 20) kierunekdupika = 0;
 					if(dupik == 0) kierunekdupika = 1;
 					this.Text = ed("langNazwaGlownejFormatki") + "   " + dupum;
 					comm.przesunDupik = false;

@@ -9,7 +9,7 @@ namespace PCComm
             this.grZachowujDlaNastepnego.Location = new System.Drawing.Point(3, 211);
             this.grZachowujDlaNastepnego.Name = "grZachowujDlaNastepnego";
             this.grZachowujDlaNastepnego.Size = new System.Drawing.Size(333, 111);
-            this.grZachowujDlaNastepnego.TabIndex = _colOdczytyHistTemp3;
+            this.grZachowujDlaNastepnego.TabIndex = 33;
             this.grZachowujDlaNastepnego.TabStop = false;
             this.grZachowujDlaNastepnego.Text = "Select information to keep for next allocator:";
             // 
@@ -19,7 +19,7 @@ namespace PCComm
             this.chZachowajID.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.chZachowajID.Location = new System.Drawing.Point(15, 83);
             this.chZachowajID.Name = "chZachowajID";
-            this.chZachowajID.Size = new System.Drawing.Size(76, _colOdczytyAvgTempLastHour);
+            this.chZachowajID.Size = new System.Drawing.Size(76, 18);
             this.chZachowajID.TabIndex = 11;
             this.chZachowajID.TabStop = false;
             this.chZachowajID.Text = "Keep ID";
@@ -29,9 +29,9 @@ namespace PCComm
             // 
             this.chZachowajImieINazwisko.AutoSize = true;
             this.chZachowajImieINazwisko.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.chZachowajImieINazwisko.Location = new System.Drawing.Point(15, _colOdczytyHistTemp8);
+            this.chZachowajImieINazwisko.Location = new System.Drawing.Point(15, 38);
             this.chZachowajImieINazwisko.Name = "chZachowajImieINazwisko";
-            this.chZachowajImieINazwisko.Size = new System.Drawing.Size(243, _colOdczytyAvgTempLastHour);
+            this.chZachowajImieINazwisko.Size = new System.Drawing.Size(243, 18);
             this.chZachowajImieINazwisko.TabIndex = 10;
             this.chZachowajImieINazwisko.TabStop = false;
             this.chZachowajImieINazwisko.Text = "Keep actual Name and Last Name ";
@@ -45,7 +45,7 @@ namespace PCComm
             this.chZachowajDaneBudynku.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.chZachowajDaneBudynku.Location = new System.Drawing.Point(15, 61);
             this.chZachowajDaneBudynku.Name = "chZachowajDaneBudynku";
-            this.chZachowajDaneBudynku.Size = new System.Drawing.Size(224, _colOdczytyAvgTempLastHour);
+            this.chZachowajDaneBudynku.Size = new System.Drawing.Size(224, 18);
             this.chZachowajDaneBudynku.TabIndex = 9;
             this.chZachowajDaneBudynku.TabStop = false;
             this.chZachowajDaneBudynku.Text = "Keep Address (Street, Nr., City)";
@@ -57,8 +57,8 @@ namespace PCComm
             this.labMiasto.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.labMiasto.Location = new System.Drawing.Point(4, 182);
             this.labMiasto.Name = "labMiasto";
-            this.labMiasto.Size = new System.Drawing.Size(_colOdczytyHistHum6, 14);
-            this.labMiasto.TabIndex = _colOdczytyHistTemp1;
+            this.labMiasto.Size = new System.Drawing.Size(48, 14);
+            this.labMiasto.TabIndex = 31;
             this.labMiasto.Text = "Miasto";
             this.labMiasto.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -68,8 +68,8 @@ namespace PCComm
             this.mtbMiasto.Location = new System.Drawing.Point(121, 178);
             this.mtbMiasto.Mask = "AAAAAAAAAAAAAAAAAAAAAAAAAAAAAA";
             this.mtbMiasto.Name = "mtbMiasto";
-            this.mtbMiasto.Size = new System.Drawing.Size(215, _colOdczytyMinTempLastDay);
-            this.mtbMiasto.TabIndex = _colOdczytyHistTemp2;
+            this.mtbMiasto.Size = new System.Drawing.Size(215, 22);
+            this.mtbMiasto.TabIndex = 32;
             this.mtbMiasto.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
             // 
             // labID
@@ -78,8 +78,8 @@ namespace PCComm
             this.labID.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.labID.Location = new System.Drawing.Point(82, 156);
             this.labID.Name = "labID";
-            this.labID.Size = new System.Drawing.Size(_colOdczytyMaxTempLastHour, 14);
-            this.labID.TabIndex = _colOdczytyMaxHumLastHour;
+            this.labID.Size = new System.Drawing.Size(21, 14);
+            this.labID.TabIndex = 28;
             this.labID.Text = "ID";
             this.labID.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -89,8 +89,8 @@ namespace PCComm
             this.mtbID.Location = new System.Drawing.Point(200, 152);
             this.mtbID.Mask = "AAAAAAAAAAAA";
             this.mtbID.Name = "mtbID";
-            this.mtbID.Size = new System.Drawing.Size(103, _colOdczytyMinTempLastDay);
-            this.mtbID.TabIndex = _colOdczytyMinHumLastHour;
+            this.mtbID.Size = new System.Drawing.Size(103, 22);
+            this.mtbID.TabIndex = 27;
             this.mtbID.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
             // 
             // btZwiekszNrLokalu
@@ -98,8 +98,8 @@ namespace PCComm
             this.btZwiekszNrLokalu.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.btZwiekszNrLokalu.Location = new System.Drawing.Point(309, 124);
             this.btZwiekszNrLokalu.Name = "btZwiekszNrLokalu";
-            this.btZwiekszNrLokalu.Size = new System.Drawing.Size(_colOdczytyMinHumLastHour, _colOdczytyAvgHumLastDay);
-            this.btZwiekszNrLokalu.TabIndex = _colOdczytyMinTempLastDay;
+            this.btZwiekszNrLokalu.Size = new System.Drawing.Size(27, 26);
+            this.btZwiekszNrLokalu.TabIndex = 22;
             this.btZwiekszNrLokalu.TabStop = false;
             this.btZwiekszNrLokalu.Text = "+";
             this.btZwiekszNrLokalu.TextAlign = System.Drawing.ContentAlignment.TopCenter;
@@ -112,8 +112,8 @@ namespace PCComm
             this.labMieszkanie.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.labMieszkanie.Location = new System.Drawing.Point(82, 129);
             this.labMieszkanie.Name = "labMieszkanie";
-            this.labMieszkanie.Size = new System.Drawing.Size(_colOdczytyHistTemp6, 14);
-            this.labMieszkanie.TabIndex = _colOdczytyMaxTempLastHour;
+            this.labMieszkanie.Size = new System.Drawing.Size(36, 14);
+            this.labMieszkanie.TabIndex = 21;
             this.labMieszkanie.Text = "lokal";
             this.labMieszkanie.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -123,8 +123,8 @@ namespace PCComm
             this.mtbLokal.Location = new System.Drawing.Point(233, 125);
             this.mtbLokal.Mask = "AAAAAA";
             this.mtbLokal.Name = "mtbLokal";
-            this.mtbLokal.Size = new System.Drawing.Size(70, _colOdczytyMinTempLastDay);
-            this.mtbLokal.TabIndex = _colOdczytyMinTempLastHour;
+            this.mtbLokal.Size = new System.Drawing.Size(70, 22);
+            this.mtbLokal.TabIndex = 20;
             this.mtbLokal.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
             // 
             // labNazwisko
@@ -134,7 +134,7 @@ namespace PCComm
             this.labNazwisko.Location = new System.Drawing.Point(1, 78);
             this.labNazwisko.Name = "labNazwisko";
             this.labNazwisko.Size = new System.Drawing.Size(67, 14);
-            this.labNazwisko.TabIndex = _colOdczytyAvgTempLastDay;
+            this.labNazwisko.TabIndex = 19;
             this.labNazwisko.Text = "Nazwisko";
             this.labNazwisko.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -144,7 +144,7 @@ namespace PCComm
             this.mtbNazwisko.Location = new System.Drawing.Point(125, 74);
             this.mtbNazwisko.Mask = "AAAAAAAAAAAAAAAAAAAAAAAAAAAAAA";
             this.mtbNazwisko.Name = "mtbNazwisko";
-            this.mtbNazwisko.Size = new System.Drawing.Size(211, _colOdczytyMinTempLastDay);
+            this.mtbNazwisko.Size = new System.Drawing.Size(211, 22);
             this.mtbNazwisko.TabIndex = 14;
             this.mtbNazwisko.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
             // 
@@ -152,10 +152,10 @@ namespace PCComm
             // 
             this.labImie.AutoSize = true;
             this.labImie.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.labImie.Location = new System.Drawing.Point(1, _colOdczytyHistHum12);
+            this.labImie.Location = new System.Drawing.Point(1, 54);
             this.labImie.Name = "labImie";
-            this.labImie.Size = new System.Drawing.Size(_colOdczytyHistTemp4, 14);
-            this.labImie.TabIndex = _colOdczytyAvgTempLastHour;
+            this.labImie.Size = new System.Drawing.Size(34, 14);
+            this.labImie.TabIndex = 18;
             this.labImie.Text = "Imię";
             this.labImie.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -164,7 +164,7 @@ namespace PCComm
             this.chFactoryMode.AutoSize = true;
             this.chFactoryMode.Location = new System.Drawing.Point(3, 2);
             this.chFactoryMode.Name = "chFactoryMode";
-            this.chFactoryMode.Size = new System.Drawing.Size(318, _colOdczytyHistTemp6);
+            this.chFactoryMode.Size = new System.Drawing.Size(318, 36);
             this.chFactoryMode.TabIndex = 13;
             this.chFactoryMode.TabStop = false;
             this.chFactoryMode.Text = "Tryb Fabryki - wpisuj nowozaprogramowane\r\nmoduly do listy";
@@ -173,10 +173,10 @@ namespace PCComm
             // mtbImie
             // 
             this.mtbImie.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.mtbImie.Location = new System.Drawing.Point(125, _colOdczytyHistHum8);
+            this.mtbImie.Location = new System.Drawing.Point(125, 50);
             this.mtbImie.Mask = "AAAAAAAAAAAAAAAAAAAAAAAAA";
             this.mtbImie.Name = "mtbImie";
-            this.mtbImie.Size = new System.Drawing.Size(211, _colOdczytyMinTempLastDay);
+            this.mtbImie.Size = new System.Drawing.Size(211, 22);
             this.mtbImie.TabIndex = 13;
             this.mtbImie.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
             // 
@@ -196,7 +196,7 @@ namespace PCComm
             this.mtbUlica.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.mtbUlica.Location = new System.Drawing.Point(125, 98);
             this.mtbUlica.Name = "mtbUlica";
-            this.mtbUlica.Size = new System.Drawing.Size(211, _colOdczytyMinTempLastDay);
+            this.mtbUlica.Size = new System.Drawing.Size(211, 22);
             this.mtbUlica.TabIndex = 15;
             this.mtbUlica.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
             this.mtbUlica.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.mtbUlica_KeyPress);
@@ -206,10 +206,10 @@ namespace PCComm
             this.panel2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.panel2.Controls.Add(this.chWilgotnosc);
             this.panel2.Controls.Add(this.chTemperature);
-            this.panel2.Location = new System.Drawing.Point(3, _colOdczytyHistTemp12);
+            this.panel2.Location = new System.Drawing.Point(3, 42);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(644, _colOdczytyMaxHumLastHour);
-            this.panel2.TabIndex = _colOdczytyHistHum10;
+            this.panel2.Size = new System.Drawing.Size(644, 28);
+            this.panel2.TabIndex = 52;
             // 
             // chWilgotnosc
             // 
@@ -218,8 +218,8 @@ namespace PCComm
             this.chWilgotnosc.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chWilgotnosc.Location = new System.Drawing.Point(197, 3);
             this.chWilgotnosc.Name = "chWilgotnosc";
-            this.chWilgotnosc.Size = new System.Drawing.Size(117, _colOdczytyMinTempLastHour);
-            this.chWilgotnosc.TabIndex = _colOdczytyHistHum6;
+            this.chWilgotnosc.Size = new System.Drawing.Size(117, 20);
+            this.chWilgotnosc.TabIndex = 48;
             this.chWilgotnosc.TabStop = false;
             this.chWilgotnosc.Text = "WILGOTNOŚĆ";
             this.chWilgotnosc.UseVisualStyleBackColor = true;
@@ -232,8 +232,8 @@ namespace PCComm
             this.chTemperature.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chTemperature.Location = new System.Drawing.Point(5, 3);
             this.chTemperature.Name = "chTemperature";
-            this.chTemperature.Size = new System.Drawing.Size(123, _colOdczytyMinTempLastHour);
-            this.chTemperature.TabIndex = _colOdczytyHistHum5;
+            this.chTemperature.Size = new System.Drawing.Size(123, 20);
+            this.chTemperature.TabIndex = 47;
             this.chTemperature.TabStop = false;
             this.chTemperature.Text = "TEMPERATURA";
             this.chTemperature.UseVisualStyleBackColor = true;
@@ -247,7 +247,7 @@ namespace PCComm
             this.groupBox2.Location = new System.Drawing.Point(340, 65);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(308, 86);
-            this.groupBox2.TabIndex = _colOdczytyHistHum11;
+            this.groupBox2.TabIndex = 53;
             this.groupBox2.TabStop = false;
             // 
             // chKasujAlarmy
@@ -255,9 +255,9 @@ namespace PCComm
             this.chKasujAlarmy.AutoSize = true;
             this.chKasujAlarmy.Checked = true;
             this.chKasujAlarmy.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chKasujAlarmy.Location = new System.Drawing.Point(6, _colOdczytyCurrentTemp);
+            this.chKasujAlarmy.Location = new System.Drawing.Point(6, 17);
             this.chKasujAlarmy.Name = "chKasujAlarmy";
-            this.chKasujAlarmy.Size = new System.Drawing.Size(110, _colOdczytyMinTempLastHour);
+            this.chKasujAlarmy.Size = new System.Drawing.Size(110, 20);
             this.chKasujAlarmy.TabIndex = 0;
             this.chKasujAlarmy.TabStop = false;
             this.chKasujAlarmy.Text = "Kasuj alarmy";
@@ -268,9 +268,9 @@ namespace PCComm
             this.chSzyfrowanie.AutoSize = true;
             this.chSzyfrowanie.Checked = true;
             this.chSzyfrowanie.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chSzyfrowanie.Location = new System.Drawing.Point(6, _colOdczytyHistTemp10);
+            this.chSzyfrowanie.Location = new System.Drawing.Point(6, 40);
             this.chSzyfrowanie.Name = "chSzyfrowanie";
-            this.chSzyfrowanie.Size = new System.Drawing.Size(199, _colOdczytyMinTempLastHour);
+            this.chSzyfrowanie.Size = new System.Drawing.Size(199, 20);
             this.chSzyfrowanie.TabIndex = 6;
             this.chSzyfrowanie.TabStop = false;
             this.chSzyfrowanie.Text = "Szyfruj wskazanie zużycia";
@@ -284,7 +284,7 @@ namespace PCComm
             this.chHistoriaWskazan.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chHistoriaWskazan.Location = new System.Drawing.Point(6, 63);
             this.chHistoriaWskazan.Name = "chHistoriaWskazan";
-            this.chHistoriaWskazan.Size = new System.Drawing.Size(139, _colOdczytyMinTempLastHour);
+            this.chHistoriaWskazan.Size = new System.Drawing.Size(139, 20);
             this.chHistoriaWskazan.TabIndex = 7;
             this.chHistoriaWskazan.TabStop = false;
             this.chHistoriaWskazan.Text = "Historia Wskazań";
@@ -292,11 +292,11 @@ namespace PCComm
             // 
             // mtbDataGodzina
             // 
-            this.mtbDataGodzina.Location = new System.Drawing.Point(_colOdczytyMaxTempLastDay, 101);
+            this.mtbDataGodzina.Location = new System.Drawing.Point(23, 101);
             this.mtbDataGodzina.Name = "mtbDataGodzina";
             this.mtbDataGodzina.ReadOnly = true;
-            this.mtbDataGodzina.Size = new System.Drawing.Size(170, _colOdczytyMaxTempLastDay);
-            this.mtbDataGodzina.TabIndex = _colOdczytyHistHum9;
+            this.mtbDataGodzina.Size = new System.Drawing.Size(170, 23);
+            this.mtbDataGodzina.TabIndex = 51;
             // 
             // groupBox1
             // 
@@ -306,33 +306,33 @@ namespace PCComm
             this.groupBox1.Location = new System.Drawing.Point(3, 124);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(336, 59);
-            this.groupBox1.TabIndex = _colOdczytyHistHum8;
+            this.groupBox1.TabIndex = 50;
             this.groupBox1.TabStop = false;
             // 
             // labSekund
             // 
             this.labSekund.AutoSize = true;
-            this.labSekund.Location = new System.Drawing.Point(217, _colOdczytyHistTemp5);
+            this.labSekund.Location = new System.Drawing.Point(217, 35);
             this.labSekund.Name = "labSekund";
-            this.labSekund.Size = new System.Drawing.Size(_colOdczytyHistHum12, 16);
+            this.labSekund.Size = new System.Drawing.Size(54, 16);
             this.labSekund.TabIndex = 2;
             this.labSekund.Text = "sekund";
             // 
             // nudInterwal
             // 
-            this.nudInterwal.Location = new System.Drawing.Point(116, _colOdczytyHistTemp2);
+            this.nudInterwal.Location = new System.Drawing.Point(116, 32);
             this.nudInterwal.Maximum = new decimal(new int[] {
             1000,
             0,
             0,
             0});
             this.nudInterwal.Minimum = new decimal(new int[] {
-            _colOdczytyMaxHumLastDay,
+            30,
             0,
             0,
             0});
             this.nudInterwal.Name = "nudInterwal";
-            this.nudInterwal.Size = new System.Drawing.Size(98, _colOdczytyMaxTempLastDay);
+            this.nudInterwal.Size = new System.Drawing.Size(98, 23);
             this.nudInterwal.TabIndex = 1;
             this.nudInterwal.Value = new decimal(new int[] {
             90,
@@ -347,7 +347,7 @@ namespace PCComm
             this.chAktualizacjaInterwalu.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chAktualizacjaInterwalu.Location = new System.Drawing.Point(7, 13);
             this.chAktualizacjaInterwalu.Name = "chAktualizacjaInterwalu";
-            this.chAktualizacjaInterwalu.Size = new System.Drawing.Size(207, _colOdczytyMinTempLastHour);
+            this.chAktualizacjaInterwalu.Size = new System.Drawing.Size(207, 20);
             this.chAktualizacjaInterwalu.TabIndex = 0;
             this.chAktualizacjaInterwalu.TabStop = false;
             this.chAktualizacjaInterwalu.Text = "Aktualizuj odstęp transmisji";
@@ -360,8 +360,8 @@ namespace PCComm
             this.chAktualizujDateICzas.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chAktualizujDateICzas.Location = new System.Drawing.Point(10, 76);
             this.chAktualizujDateICzas.Name = "chAktualizujDateICzas";
-            this.chAktualizujDateICzas.Size = new System.Drawing.Size(168, _colOdczytyMinTempLastHour);
-            this.chAktualizujDateICzas.TabIndex = _colOdczytyHistHum7;
+            this.chAktualizujDateICzas.Size = new System.Drawing.Size(168, 20);
+            this.chAktualizujDateICzas.TabIndex = 49;
             this.chAktualizujDateICzas.TabStop = false;
             this.chAktualizujDateICzas.Text = "Aktualizuj datę i czas";
             this.chAktualizujDateICzas.UseVisualStyleBackColor = true;
@@ -378,7 +378,7 @@ namespace PCComm
             this.grDniTransmisji.Location = new System.Drawing.Point(3, 279);
             this.grDniTransmisji.Name = "grDniTransmisji";
             this.grDniTransmisji.Size = new System.Drawing.Size(336, 65);
-            this.grDniTransmisji.TabIndex = _colOdczytyHistHum4;
+            this.grDniTransmisji.TabIndex = 46;
             this.grDniTransmisji.TabStop = false;
             this.grDniTransmisji.Text = "Dni transmisji";
             // 
@@ -387,24 +387,24 @@ namespace PCComm
             this.panel27.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel27.Controls.Add(this.labNiedziela);
             this.panel27.Controls.Add(this.chNiedziela);
-            this.panel27.Location = new System.Drawing.Point(267, _colOdczytyAvgTempLastDay);
+            this.panel27.Location = new System.Drawing.Point(267, 19);
             this.panel27.Name = "panel27";
-            this.panel27.Size = new System.Drawing.Size(_colOdczytyHistTemp4, _colOdczytyHistHum1);
-            this.panel27.TabIndex = _colOdczytyHistHum7;
+            this.panel27.Size = new System.Drawing.Size(34, 43);
+            this.panel27.TabIndex = 49;
             // 
             // labNiedziela
             // 
             this.labNiedziela.AutoSize = true;
             this.labNiedziela.Location = new System.Drawing.Point(0, 1);
             this.labNiedziela.Name = "labNiedziela";
-            this.labNiedziela.Size = new System.Drawing.Size(_colOdczytyMaxHumLastHour, 16);
+            this.labNiedziela.Size = new System.Drawing.Size(28, 16);
             this.labNiedziela.TabIndex = 1;
             this.labNiedziela.Text = "Nie";
             // 
             // chNiedziela
             // 
             this.chNiedziela.AutoSize = true;
-            this.chNiedziela.Location = new System.Drawing.Point(9, _colOdczytyMinTempLastDay);
+            this.chNiedziela.Location = new System.Drawing.Point(9, 22);
             this.chNiedziela.Name = "chNiedziela";
             this.chNiedziela.Size = new System.Drawing.Size(15, 14);
             this.chNiedziela.TabIndex = 0;
@@ -417,17 +417,17 @@ namespace PCComm
             this.panel22.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel22.Controls.Add(this.labWtorek);
             this.panel22.Controls.Add(this.chWtorek);
-            this.panel22.Location = new System.Drawing.Point(66, _colOdczytyAvgTempLastDay);
+            this.panel22.Location = new System.Drawing.Point(66, 19);
             this.panel22.Name = "panel22";
-            this.panel22.Size = new System.Drawing.Size(_colOdczytyHistTemp4, _colOdczytyHistHum1);
-            this.panel22.TabIndex = _colOdczytyHistHum4;
+            this.panel22.Size = new System.Drawing.Size(34, 43);
+            this.panel22.TabIndex = 46;
             // 
             // labWtorek
             // 
             this.labWtorek.AutoSize = true;
             this.labWtorek.Location = new System.Drawing.Point(0, 1);
             this.labWtorek.Name = "labWtorek";
-            this.labWtorek.Size = new System.Drawing.Size(_colOdczytyHistTemp5, 16);
+            this.labWtorek.Size = new System.Drawing.Size(35, 16);
             this.labWtorek.TabIndex = 1;
             this.labWtorek.Text = "Wto";
             // 
@@ -436,7 +436,7 @@ namespace PCComm
             this.chWtorek.AutoSize = true;
             this.chWtorek.Checked = true;
             this.chWtorek.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chWtorek.Location = new System.Drawing.Point(9, _colOdczytyMinTempLastDay);
+            this.chWtorek.Location = new System.Drawing.Point(9, 22);
             this.chWtorek.Name = "chWtorek";
             this.chWtorek.Size = new System.Drawing.Size(15, 14);
             this.chWtorek.TabIndex = 0;
@@ -449,17 +449,17 @@ namespace PCComm
             this.panel20.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel20.Controls.Add(this.labPoniedzialek);
             this.panel20.Controls.Add(this.chPoniedzialek);
-            this.panel20.Location = new System.Drawing.Point(_colOdczytyMinHumLastHour, _colOdczytyAvgTempLastDay);
+            this.panel20.Location = new System.Drawing.Point(27, 19);
             this.panel20.Name = "panel20";
-            this.panel20.Size = new System.Drawing.Size(_colOdczytyHistTemp4, _colOdczytyHistHum1);
-            this.panel20.TabIndex = _colOdczytyHistHum2;
+            this.panel20.Size = new System.Drawing.Size(34, 43);
+            this.panel20.TabIndex = 44;
             // 
             // labPoniedzialek
             // 
             this.labPoniedzialek.AutoSize = true;
             this.labPoniedzialek.Location = new System.Drawing.Point(0, 1);
             this.labPoniedzialek.Name = "labPoniedzialek";
-            this.labPoniedzialek.Size = new System.Drawing.Size(_colOdczytyHistTemp2, 16);
+            this.labPoniedzialek.Size = new System.Drawing.Size(32, 16);
             this.labPoniedzialek.TabIndex = 1;
             this.labPoniedzialek.Text = "Pon";
             // 
@@ -468,7 +468,7 @@ namespace PCComm
             this.chPoniedzialek.AutoSize = true;
             this.chPoniedzialek.Checked = true;
             this.chPoniedzialek.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chPoniedzialek.Location = new System.Drawing.Point(9, _colOdczytyMinTempLastDay);
+            this.chPoniedzialek.Location = new System.Drawing.Point(9, 22);
             this.chPoniedzialek.Name = "chPoniedzialek";
             this.chPoniedzialek.Size = new System.Drawing.Size(15, 14);
             this.chPoniedzialek.TabIndex = 0;
@@ -481,24 +481,24 @@ namespace PCComm
             this.panel26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel26.Controls.Add(this.LabSobota);
             this.panel26.Controls.Add(this.chSobota);
-            this.panel26.Location = new System.Drawing.Point(227, _colOdczytyAvgTempLastDay);
+            this.panel26.Location = new System.Drawing.Point(227, 19);
             this.panel26.Name = "panel26";
-            this.panel26.Size = new System.Drawing.Size(_colOdczytyHistTemp4, _colOdczytyHistHum1);
-            this.panel26.TabIndex = _colOdczytyHistHum6;
+            this.panel26.Size = new System.Drawing.Size(34, 43);
+            this.panel26.TabIndex = 48;
             // 
             // LabSobota
             // 
             this.LabSobota.AutoSize = true;
             this.LabSobota.Location = new System.Drawing.Point(0, 1);
             this.LabSobota.Name = "LabSobota";
-            this.LabSobota.Size = new System.Drawing.Size(_colOdczytyHistTemp3, 16);
+            this.LabSobota.Size = new System.Drawing.Size(33, 16);
             this.LabSobota.TabIndex = 1;
             this.LabSobota.Text = "Sob";
             // 
             // chSobota
             // 
             this.chSobota.AutoSize = true;
-            this.chSobota.Location = new System.Drawing.Point(9, _colOdczytyMinTempLastDay);
+            this.chSobota.Location = new System.Drawing.Point(9, 22);
             this.chSobota.Name = "chSobota";
             this.chSobota.Size = new System.Drawing.Size(15, 14);
             this.chSobota.TabIndex = 0;
@@ -511,17 +511,17 @@ namespace PCComm
             this.panel23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel23.Controls.Add(this.labSroda);
             this.panel23.Controls.Add(this.chSroda);
-            this.panel23.Location = new System.Drawing.Point(106, _colOdczytyAvgTempLastDay);
+            this.panel23.Location = new System.Drawing.Point(106, 19);
             this.panel23.Name = "panel23";
-            this.panel23.Size = new System.Drawing.Size(_colOdczytyHistTemp5, _colOdczytyHistHum1);
-            this.panel23.TabIndex = _colOdczytyHistHum3;
+            this.panel23.Size = new System.Drawing.Size(35, 43);
+            this.panel23.TabIndex = 45;
             // 
             // labSroda
             // 
             this.labSroda.AutoSize = true;
             this.labSroda.Location = new System.Drawing.Point(-1, 1);
             this.labSroda.Name = "labSroda";
-            this.labSroda.Size = new System.Drawing.Size(_colOdczytyMaxHumLastDay, 16);
+            this.labSroda.Size = new System.Drawing.Size(30, 16);
             this.labSroda.TabIndex = 1;
             this.labSroda.Text = "Śro";
             // 
@@ -530,7 +530,7 @@ namespace PCComm
             this.chSroda.AutoSize = true;
             this.chSroda.Checked = true;
             this.chSroda.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chSroda.Location = new System.Drawing.Point(9, _colOdczytyMinTempLastDay);
+            this.chSroda.Location = new System.Drawing.Point(9, 22);
             this.chSroda.Name = "chSroda";
             this.chSroda.Size = new System.Drawing.Size(15, 14);
             this.chSroda.TabIndex = 0;
@@ -543,17 +543,17 @@ namespace PCComm
             this.panel25.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel25.Controls.Add(this.labPiatek);
             this.panel25.Controls.Add(this.chPiatek);
-            this.panel25.Location = new System.Drawing.Point(187, _colOdczytyAvgTempLastDay);
+            this.panel25.Location = new System.Drawing.Point(187, 19);
             this.panel25.Name = "panel25";
-            this.panel25.Size = new System.Drawing.Size(_colOdczytyHistTemp4, _colOdczytyHistHum1);
-            this.panel25.TabIndex = _colOdczytyHistHum3;
+            this.panel25.Size = new System.Drawing.Size(34, 43);
+            this.panel25.TabIndex = 45;
             // 
             // labPiatek
             // 
             this.labPiatek.AutoSize = true;
             this.labPiatek.Location = new System.Drawing.Point(0, 1);
             this.labPiatek.Name = "labPiatek";
-            this.labPiatek.Size = new System.Drawing.Size(_colOdczytyMinHumLastHour, 16);
+            this.labPiatek.Size = new System.Drawing.Size(27, 16);
             this.labPiatek.TabIndex = 1;
             this.labPiatek.Text = "Pią";
             // 
@@ -562,7 +562,7 @@ namespace PCComm
             this.chPiatek.AutoSize = true;
             this.chPiatek.Checked = true;
             this.chPiatek.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chPiatek.Location = new System.Drawing.Point(9, _colOdczytyMinTempLastDay);
+            this.chPiatek.Location = new System.Drawing.Point(9, 22);
             this.chPiatek.Name = "chPiatek";
             this.chPiatek.Size = new System.Drawing.Size(15, 14);
             this.chPiatek.TabIndex = 0;
@@ -575,17 +575,17 @@ namespace PCComm
             this.panel24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel24.Controls.Add(this.labCzwartek);
             this.panel24.Controls.Add(this.chCzwartek);
-            this.panel24.Location = new System.Drawing.Point(147, _colOdczytyAvgTempLastDay);
+            this.panel24.Location = new System.Drawing.Point(147, 19);
             this.panel24.Name = "panel24";
-            this.panel24.Size = new System.Drawing.Size(_colOdczytyHistTemp4, _colOdczytyHistHum1);
-            this.panel24.TabIndex = _colOdczytyHistHum5;
+            this.panel24.Size = new System.Drawing.Size(34, 43);
+            this.panel24.TabIndex = 47;
             // 
             // labCzwartek
             // 
             this.labCzwartek.AutoSize = true;
             this.labCzwartek.Location = new System.Drawing.Point(0, 1);
             this.labCzwartek.Name = "labCzwartek";
-            this.labCzwartek.Size = new System.Drawing.Size(_colOdczytyHistTemp5, 16);
+            this.labCzwartek.Size = new System.Drawing.Size(35, 16);
             this.labCzwartek.TabIndex = 1;
             this.labCzwartek.Text = "Czw";
             // 
@@ -594,7 +594,7 @@ namespace PCComm
             this.chCzwartek.AutoSize = true;
             this.chCzwartek.Checked = true;
             this.chCzwartek.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chCzwartek.Location = new System.Drawing.Point(9, _colOdczytyMinTempLastDay);
+            this.chCzwartek.Location = new System.Drawing.Point(9, 22);
             this.chCzwartek.Name = "chCzwartek";
             this.chCzwartek.Size = new System.Drawing.Size(15, 14);
             this.chCzwartek.TabIndex = 0;
@@ -619,18 +619,18 @@ namespace PCComm
             // labZakresDo
             // 
             this.labZakresDo.AutoSize = true;
-            this.labZakresDo.Location = new System.Drawing.Point(203, _colOdczytyHistTemp7);
+            this.labZakresDo.Location = new System.Drawing.Point(203, 37);
             this.labZakresDo.Name = "labZakresDo";
-            this.labZakresDo.Size = new System.Drawing.Size(_colOdczytyCurrentHum, 16);
+            this.labZakresDo.Size = new System.Drawing.Size(24, 16);
             this.labZakresDo.TabIndex = 4;
             this.labZakresDo.Text = "do";
             // 
             // labZakresOd
             // 
             this.labZakresOd.AutoSize = true;
-            this.labZakresOd.Location = new System.Drawing.Point(_colOdczytyHistHum6, _colOdczytyHistTemp7);
+            this.labZakresOd.Location = new System.Drawing.Point(48, 37);
             this.labZakresOd.Name = "labZakresOd";
-            this.labZakresOd.Size = new System.Drawing.Size(_colOdczytyCurrentHum, 16);
+            this.labZakresOd.Size = new System.Drawing.Size(24, 16);
             this.labZakresOd.TabIndex = 3;
             this.labZakresOd.Text = "od";
             // 
@@ -643,9 +643,9 @@ namespace PCComm
             "18",
             "20",
             "22"});
-            this.cbZakresDo.Location = new System.Drawing.Point(249, _colOdczytyHistTemp4);
+            this.cbZakresDo.Location = new System.Drawing.Point(249, 34);
             this.cbZakresDo.Name = "cbZakresDo";
-            this.cbZakresDo.Size = new System.Drawing.Size(81, _colOdczytyCurrentHum);
+            this.cbZakresDo.Size = new System.Drawing.Size(81, 24);
             this.cbZakresDo.TabIndex = 2;
             this.cbZakresDo.TabStop = false;
             this.cbZakresDo.Text = "18";
@@ -663,9 +663,9 @@ namespace PCComm
             "8",
             "10",
             "12"});
-            this.cbZakresOd.Location = new System.Drawing.Point(94, _colOdczytyHistTemp4);
+            this.cbZakresOd.Location = new System.Drawing.Point(94, 34);
             this.cbZakresOd.Name = "cbZakresOd";
-            this.cbZakresOd.Size = new System.Drawing.Size(81, _colOdczytyCurrentHum);
+            this.cbZakresOd.Size = new System.Drawing.Size(81, 24);
             this.cbZakresOd.TabIndex = 1;
             this.cbZakresOd.TabStop = false;
             this.cbZakresOd.Text = "8";
@@ -679,7 +679,7 @@ namespace PCComm
             this.chZakresGodzin.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chZakresGodzin.Location = new System.Drawing.Point(9, 15);
             this.chZakresGodzin.Name = "chZakresGodzin";
-            this.chZakresGodzin.Size = new System.Drawing.Size(287, _colOdczytyMinTempLastHour);
+            this.chZakresGodzin.Size = new System.Drawing.Size(287, 20);
             this.chZakresGodzin.TabIndex = 0;
             this.chZakresGodzin.TabStop = false;
             this.chZakresGodzin.Text = "Transmisje wyłącznie w zakresie godzin";
@@ -693,7 +693,7 @@ namespace PCComm
             this.grTrybPracy.Controls.Add(this.btProgramowanie);
             this.grTrybPracy.Location = new System.Drawing.Point(3, -2);
             this.grTrybPracy.Name = "grTrybPracy";
-            this.grTrybPracy.Size = new System.Drawing.Size(644, _colOdczytyHistTemp10);
+            this.grTrybPracy.Size = new System.Drawing.Size(644, 40);
             this.grTrybPracy.TabIndex = 1;
             this.grTrybPracy.TabStop = false;
             this.grTrybPracy.Text = "Tryb pracy";
@@ -704,7 +704,7 @@ namespace PCComm
             this.tbProgramowanie.ForeColor = System.Drawing.Color.Red;
             this.tbProgramowanie.Location = new System.Drawing.Point(205, 15);
             this.tbProgramowanie.Name = "tbProgramowanie";
-            this.tbProgramowanie.Size = new System.Drawing.Size(433, _colOdczytyMaxTempLastDay);
+            this.tbProgramowanie.Size = new System.Drawing.Size(433, 23);
             this.tbProgramowanie.TabIndex = 1;
             this.tbProgramowanie.TabStop = false;
             this.tbProgramowanie.Text = "blokada programowania";
@@ -714,7 +714,7 @@ namespace PCComm
             // 
             this.btProgramowanie.Location = new System.Drawing.Point(6, 15);
             this.btProgramowanie.Name = "btProgramowanie";
-            this.btProgramowanie.Size = new System.Drawing.Size(195, _colOdczytyCurrentHum);
+            this.btProgramowanie.Size = new System.Drawing.Size(195, 24);
             this.btProgramowanie.TabIndex = 0;
             this.btProgramowanie.TabStop = false;
             this.btProgramowanie.Text = "WŁĄCZ PROGRAMOWANIE";
@@ -729,7 +729,7 @@ namespace PCComm
             this.labZaprogramowanoModul.ForeColor = System.Drawing.Color.White;
             this.labZaprogramowanoModul.Location = new System.Drawing.Point(655, 58);
             this.labZaprogramowanoModul.Name = "labZaprogramowanoModul";
-            this.labZaprogramowanoModul.Size = new System.Drawing.Size(162, _colOdczytyAvgTempLastHour);
+            this.labZaprogramowanoModul.Size = new System.Drawing.Size(162, 18);
             this.labZaprogramowanoModul.TabIndex = 12;
             this.labZaprogramowanoModul.Text = "Status konfiguracji";
             this.labZaprogramowanoModul.Visible = false;
@@ -752,7 +752,7 @@ namespace PCComm
             this.pbBattery.Image = global::PCComm.Properties.Resources.bateria_;
             this.pbBattery.Location = new System.Drawing.Point(200, 11);
             this.pbBattery.Name = "pbBattery";
-            this.pbBattery.Size = new System.Drawing.Size(103, _colOdczytyHistHum5);
+            this.pbBattery.Size = new System.Drawing.Size(103, 47);
             this.pbBattery.TabIndex = 2;
             this.pbBattery.TabStop = false;
             this.pbBattery.Visible = false;
@@ -771,7 +771,7 @@ namespace PCComm
             // 
             this.labPrognoza.AutoSize = true;
             this.labPrognoza.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.labPrognoza.Location = new System.Drawing.Point(_colOdczytyCurrentTemp, _colOdczytyMinTempLastHour);
+            this.labPrognoza.Location = new System.Drawing.Point(17, 20);
             this.labPrognoza.Name = "labPrognoza";
             this.labPrognoza.Size = new System.Drawing.Size(122, 16);
             this.labPrognoza.TabIndex = 0;
@@ -817,7 +817,7 @@ namespace PCComm
             this.chGrudzien.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chGrudzien.Location = new System.Drawing.Point(232, 108);
             this.chGrudzien.Name = "chGrudzien";
-            this.chGrudzien.Size = new System.Drawing.Size(83, _colOdczytyMinTempLastHour);
+            this.chGrudzien.Size = new System.Drawing.Size(83, 20);
             this.chGrudzien.TabIndex = 12;
             this.chGrudzien.TabStop = false;
             this.chGrudzien.Text = "Grudzień";
@@ -831,7 +831,7 @@ namespace PCComm
             this.chListopad.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chListopad.Location = new System.Drawing.Point(126, 108);
             this.chListopad.Name = "chListopad";
-            this.chListopad.Size = new System.Drawing.Size(82, _colOdczytyMinTempLastHour);
+            this.chListopad.Size = new System.Drawing.Size(82, 20);
             this.chListopad.TabIndex = 11;
             this.chListopad.TabStop = false;
             this.chListopad.Text = "Listopad";
@@ -845,7 +845,7 @@ namespace PCComm
             this.chPazdziernik.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chPazdziernik.Location = new System.Drawing.Point(12, 108);
             this.chPazdziernik.Name = "chPazdziernik";
-            this.chPazdziernik.Size = new System.Drawing.Size(99, _colOdczytyMinTempLastHour);
+            this.chPazdziernik.Size = new System.Drawing.Size(99, 20);
             this.chPazdziernik.TabIndex = 10;
             this.chPazdziernik.TabStop = false;
             this.chPazdziernik.Text = "Październik";
@@ -859,7 +859,7 @@ namespace PCComm
             this.chWrzesien.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chWrzesien.Location = new System.Drawing.Point(232, 86);
             this.chWrzesien.Name = "chWrzesien";
-            this.chWrzesien.Size = new System.Drawing.Size(86, _colOdczytyMinTempLastHour);
+            this.chWrzesien.Size = new System.Drawing.Size(86, 20);
             this.chWrzesien.TabIndex = 9;
             this.chWrzesien.TabStop = false;
             this.chWrzesien.Text = "Wrzesień";
@@ -873,7 +873,7 @@ namespace PCComm
             this.chSierpien.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chSierpien.Location = new System.Drawing.Point(126, 86);
             this.chSierpien.Name = "chSierpien";
-            this.chSierpien.Size = new System.Drawing.Size(79, _colOdczytyMinTempLastHour);
+            this.chSierpien.Size = new System.Drawing.Size(79, 20);
             this.chSierpien.TabIndex = 8;
             this.chSierpien.TabStop = false;
             this.chSierpien.Text = "Sierpień";
@@ -887,7 +887,7 @@ namespace PCComm
             this.chLipiec.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chLipiec.Location = new System.Drawing.Point(12, 86);
             this.chLipiec.Name = "chLipiec";
-            this.chLipiec.Size = new System.Drawing.Size(64, _colOdczytyMinTempLastHour);
+            this.chLipiec.Size = new System.Drawing.Size(64, 20);
             this.chLipiec.TabIndex = 7;
             this.chLipiec.TabStop = false;
             this.chLipiec.Text = "Lipiec";
@@ -901,7 +901,7 @@ namespace PCComm
             this.chCzerwiec.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chCzerwiec.Location = new System.Drawing.Point(232, 64);
             this.chCzerwiec.Name = "chCzerwiec";
-            this.chCzerwiec.Size = new System.Drawing.Size(86, _colOdczytyMinTempLastHour);
+            this.chCzerwiec.Size = new System.Drawing.Size(86, 20);
             this.chCzerwiec.TabIndex = 6;
             this.chCzerwiec.TabStop = false;
             this.chCzerwiec.Text = "Czerwiec";
@@ -915,7 +915,7 @@ namespace PCComm
             this.chMaj.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chMaj.Location = new System.Drawing.Point(126, 64);
             this.chMaj.Name = "chMaj";
-            this.chMaj.Size = new System.Drawing.Size(_colOdczytyHistHum8, _colOdczytyMinTempLastHour);
+            this.chMaj.Size = new System.Drawing.Size(50, 20);
             this.chMaj.TabIndex = 5;
             this.chMaj.TabStop = false;
             this.chMaj.Text = "Maj";
@@ -929,7 +929,7 @@ namespace PCComm
             this.chKwiecien.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chKwiecien.Location = new System.Drawing.Point(12, 64);
             this.chKwiecien.Name = "chKwiecien";
-            this.chKwiecien.Size = new System.Drawing.Size(84, _colOdczytyMinTempLastHour);
+            this.chKwiecien.Size = new System.Drawing.Size(84, 20);
             this.chKwiecien.TabIndex = 4;
             this.chKwiecien.TabStop = false;
             this.chKwiecien.Text = "Kwiecień";
@@ -941,9 +941,9 @@ namespace PCComm
             this.chMarzec.AutoSize = true;
             this.chMarzec.Checked = true;
             this.chMarzec.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chMarzec.Location = new System.Drawing.Point(232, _colOdczytyHistTemp12);
+            this.chMarzec.Location = new System.Drawing.Point(232, 42);
             this.chMarzec.Name = "chMarzec";
-            this.chMarzec.Size = new System.Drawing.Size(74, _colOdczytyMinTempLastHour);
+            this.chMarzec.Size = new System.Drawing.Size(74, 20);
             this.chMarzec.TabIndex = 3;
             this.chMarzec.TabStop = false;
             this.chMarzec.Text = "Marzec";
@@ -955,9 +955,9 @@ namespace PCComm
             this.chLuty.AutoSize = true;
             this.chLuty.Checked = true;
             this.chLuty.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chLuty.Location = new System.Drawing.Point(126, _colOdczytyHistTemp12);
+            this.chLuty.Location = new System.Drawing.Point(126, 42);
             this.chLuty.Name = "chLuty";
-            this.chLuty.Size = new System.Drawing.Size(56, _colOdczytyMinTempLastHour);
+            this.chLuty.Size = new System.Drawing.Size(56, 20);
             this.chLuty.TabIndex = 2;
             this.chLuty.TabStop = false;
             this.chLuty.Text = "Luty";
@@ -969,9 +969,9 @@ namespace PCComm
             this.chStyczen.AutoSize = true;
             this.chStyczen.Checked = true;
             this.chStyczen.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chStyczen.Location = new System.Drawing.Point(12, _colOdczytyHistTemp12);
+            this.chStyczen.Location = new System.Drawing.Point(12, 42);
             this.chStyczen.Name = "chStyczen";
-            this.chStyczen.Size = new System.Drawing.Size(81, _colOdczytyMinTempLastHour);
+            this.chStyczen.Size = new System.Drawing.Size(81, 20);
             this.chStyczen.TabIndex = 1;
             this.chStyczen.TabStop = false;
             this.chStyczen.Text = "Styczeń";
@@ -981,9 +981,9 @@ namespace PCComm
             // chWybraneMiesiace
             // 
             this.chWybraneMiesiace.AutoSize = true;
-            this.chWybraneMiesiace.Location = new System.Drawing.Point(8, _colOdczytyAvgTempLastHour);
+            this.chWybraneMiesiace.Location = new System.Drawing.Point(8, 18);
             this.chWybraneMiesiace.Name = "chWybraneMiesiace";
-            this.chWybraneMiesiace.Size = new System.Drawing.Size(306, _colOdczytyMinTempLastHour);
+            this.chWybraneMiesiace.Size = new System.Drawing.Size(306, 20);
             this.chWybraneMiesiace.TabIndex = 0;
             this.chWybraneMiesiace.TabStop = false;
             this.chWybraneMiesiace.Text = "Wysyłaj odczyty w wybranych miesiącach";
@@ -1006,21 +1006,21 @@ namespace PCComm
             // label8
             // 
             this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(134, _colOdczytyMaxTempLastHour);
+            this.label8.Location = new System.Drawing.Point(134, 21);
             this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(_colOdczytyMinTempLastDay, 16);
-            this.label8.TabIndex = _colOdczytyMinHumLastDay;
+            this.label8.Size = new System.Drawing.Size(22, 16);
+            this.label8.TabIndex = 29;
             this.label8.Text = "ID";
             // 
             // mtbNumerSeryjny
             // 
             this.mtbNumerSeryjny.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
             this.mtbNumerSeryjny.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.mtbNumerSeryjny.Location = new System.Drawing.Point(6, _colOdczytyAvgTempLastHour);
+            this.mtbNumerSeryjny.Location = new System.Drawing.Point(6, 18);
             this.mtbNumerSeryjny.Mask = "00-000000";
             this.mtbNumerSeryjny.Name = "mtbNumerSeryjny";
             this.mtbNumerSeryjny.ReadOnly = true;
-            this.mtbNumerSeryjny.Size = new System.Drawing.Size(125, _colOdczytyMaxTempLastDay);
+            this.mtbNumerSeryjny.Size = new System.Drawing.Size(125, 23);
             this.mtbNumerSeryjny.TabIndex = 0;
             this.mtbNumerSeryjny.TabStop = false;
             this.mtbNumerSeryjny.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
@@ -1029,7 +1029,7 @@ namespace PCComm
             // 
             this.btDopiszDoListy.Location = new System.Drawing.Point(167, 16);
             this.btDopiszDoListy.Name = "btDopiszDoListy";
-            this.btDopiszDoListy.Size = new System.Drawing.Size(165, _colOdczytyMinHumLastHour);
+            this.btDopiszDoListy.Size = new System.Drawing.Size(165, 27);
             this.btDopiszDoListy.TabIndex = 10;
             this.btDopiszDoListy.TabStop = false;
             this.btDopiszDoListy.Text = "Dodaj do listy";
@@ -1041,10 +1041,10 @@ namespace PCComm
             this.chDodawanieBezOkna.AutoSize = true;
             this.chDodawanieBezOkna.Checked = true;
             this.chDodawanieBezOkna.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chDodawanieBezOkna.Location = new System.Drawing.Point(169, _colOdczytyHistHum2);
+            this.chDodawanieBezOkna.Location = new System.Drawing.Point(169, 44);
             this.chDodawanieBezOkna.Name = "chDodawanieBezOkna";
-            this.chDodawanieBezOkna.Size = new System.Drawing.Size(86, _colOdczytyMinTempLastHour);
-            this.chDodawanieBezOkna.TabIndex = _colOdczytyHistTemp1;
+            this.chDodawanieBezOkna.Size = new System.Drawing.Size(86, 20);
+            this.chDodawanieBezOkna.TabIndex = 31;
             this.chDodawanieBezOkna.TabStop = false;
             this.chDodawanieBezOkna.Text = "bez okna";
             this.chDodawanieBezOkna.UseVisualStyleBackColor = true;
@@ -1061,7 +1061,7 @@ namespace PCComm
             this.grListaUstawien.Location = new System.Drawing.Point(340, 154);
             this.grListaUstawien.Name = "grListaUstawien";
             this.grListaUstawien.Size = new System.Drawing.Size(308, 260);
-            this.grListaUstawien.TabIndex = _colOdczytyAvgTempLastHour;
+            this.grListaUstawien.TabIndex = 18;
             this.grListaUstawien.TabStop = false;
             this.grListaUstawien.Text = "Lista ustawień";
             // 
@@ -1069,10 +1069,10 @@ namespace PCComm
             // 
             this.lbListaKonfiguracji.FormattingEnabled = true;
             this.lbListaKonfiguracji.ItemHeight = 16;
-            this.lbListaKonfiguracji.Location = new System.Drawing.Point(5, _colOdczytyMinTempLastDay);
+            this.lbListaKonfiguracji.Location = new System.Drawing.Point(5, 22);
             this.lbListaKonfiguracji.Name = "lbListaKonfiguracji";
             this.lbListaKonfiguracji.Size = new System.Drawing.Size(274, 164);
-            this.lbListaKonfiguracji.TabIndex = _colOdczytyHistTemp5;
+            this.lbListaKonfiguracji.TabIndex = 35;
             this.lbListaKonfiguracji.Click += new System.EventHandler(this.lbListaKonfiguracji_Click);
             // 
             // btSetAsDefaults
@@ -1081,8 +1081,8 @@ namespace PCComm
             this.btSetAsDefaults.Image = global::PCComm.Properties.Resources.icon_red_circle_v1;
             this.btSetAsDefaults.Location = new System.Drawing.Point(3, 189);
             this.btSetAsDefaults.Name = "btSetAsDefaults";
-            this.btSetAsDefaults.Size = new System.Drawing.Size(_colOdczytyAvgHumLastDay, _colOdczytyAvgHumLastHour);
-            this.btSetAsDefaults.TabIndex = _colOdczytyHistTemp4;
+            this.btSetAsDefaults.Size = new System.Drawing.Size(26, 25);
+            this.btSetAsDefaults.TabIndex = 34;
             this.btSetAsDefaults.TabStop = false;
             this.toolTip1.SetToolTip(this.btSetAsDefaults, "set as defaults at programm start");
             this.btSetAsDefaults.UseVisualStyleBackColor = true;
@@ -1092,8 +1092,8 @@ namespace PCComm
             // 
             this.btUsunWybranaKonfiguracje.Location = new System.Drawing.Point(281, 163);
             this.btUsunWybranaKonfiguracje.Name = "btUsunWybranaKonfiguracje";
-            this.btUsunWybranaKonfiguracje.Size = new System.Drawing.Size(_colOdczytyCurrentHum, _colOdczytyCurrentHum);
-            this.btUsunWybranaKonfiguracje.TabIndex = _colOdczytyMinTempLastHour;
+            this.btUsunWybranaKonfiguracje.Size = new System.Drawing.Size(24, 24);
+            this.btUsunWybranaKonfiguracje.TabIndex = 20;
             this.btUsunWybranaKonfiguracje.TabStop = false;
             this.btUsunWybranaKonfiguracje.Text = "X";
             this.btUsunWybranaKonfiguracje.UseVisualStyleBackColor = true;
@@ -1105,25 +1105,25 @@ namespace PCComm
             this.labNazwaNowychUstawien.Location = new System.Drawing.Point(4, 217);
             this.labNazwaNowychUstawien.Name = "labNazwaNowychUstawien";
             this.labNazwaNowychUstawien.Size = new System.Drawing.Size(125, 16);
-            this.labNazwaNowychUstawien.TabIndex = _colOdczytyAvgTempLastDay;
+            this.labNazwaNowychUstawien.TabIndex = 19;
             this.labNazwaNowychUstawien.Text = "Nowe ustawienia:";
             // 
             // tbNazwaKonfiguracji
             // 
             this.tbNazwaKonfiguracji.Location = new System.Drawing.Point(4, 234);
-            this.tbNazwaKonfiguracji.MaxLength = _colOdczytyMaxHumLastDay;
+            this.tbNazwaKonfiguracji.MaxLength = 30;
             this.tbNazwaKonfiguracji.Name = "tbNazwaKonfiguracji";
-            this.tbNazwaKonfiguracji.Size = new System.Drawing.Size(218, _colOdczytyMaxTempLastDay);
-            this.tbNazwaKonfiguracji.TabIndex = _colOdczytyAvgTempLastHour;
+            this.tbNazwaKonfiguracji.Size = new System.Drawing.Size(218, 23);
+            this.tbNazwaKonfiguracji.TabIndex = 18;
             this.tbNazwaKonfiguracji.TabStop = false;
             // 
             // btPrzywrocDomyslneProgramowanie
             // 
             this.btPrzywrocDomyslneProgramowanie.Image = global::PCComm.Properties.Resources.icon_blue_circle_v1;
-            this.btPrzywrocDomyslneProgramowanie.Location = new System.Drawing.Point(_colOdczytyHistTemp5, 189);
+            this.btPrzywrocDomyslneProgramowanie.Location = new System.Drawing.Point(35, 189);
             this.btPrzywrocDomyslneProgramowanie.Name = "btPrzywrocDomyslneProgramowanie";
-            this.btPrzywrocDomyslneProgramowanie.Size = new System.Drawing.Size(_colOdczytyAvgHumLastDay, _colOdczytyAvgHumLastHour);
-            this.btPrzywrocDomyslneProgramowanie.TabIndex = _colOdczytyCurrentTemp;
+            this.btPrzywrocDomyslneProgramowanie.Size = new System.Drawing.Size(26, 25);
+            this.btPrzywrocDomyslneProgramowanie.TabIndex = 17;
             this.btPrzywrocDomyslneProgramowanie.TabStop = false;
             this.btPrzywrocDomyslneProgramowanie.UseVisualStyleBackColor = true;
             this.btPrzywrocDomyslneProgramowanie.Click += new System.EventHandler(this.btPrzywrocDomyslneProgramowanie_Click);
@@ -1132,7 +1132,7 @@ namespace PCComm
             // 
             this.btZachowajUstawieniaProgramowania.Location = new System.Drawing.Point(224, 234);
             this.btZachowajUstawieniaProgramowania.Name = "btZachowajUstawieniaProgramowania";
-            this.btZachowajUstawieniaProgramowania.Size = new System.Drawing.Size(81, _colOdczytyCurrentHum);
+            this.btZachowajUstawieniaProgramowania.Size = new System.Drawing.Size(81, 24);
             this.btZachowajUstawieniaProgramowania.TabIndex = 16;
             this.btZachowajUstawieniaProgramowania.TabStop = false;
             this.btZachowajUstawieniaProgramowania.Text = "Zachowaj";
@@ -1143,7 +1143,7 @@ namespace PCComm
             // 
             this.tabKonfiguracja.BackColor = System.Drawing.Color.LightGray;
             this.tabKonfiguracja.Controls.Add(this.grParametryProgramu);
-            this.tabKonfiguracja.Location = new System.Drawing.Point(4, _colOdczytyMinTempLastDay);
+            this.tabKonfiguracja.Location = new System.Drawing.Point(4, 22);
             this.tabKonfiguracja.Name = "tabKonfiguracja";
             this.tabKonfiguracja.Padding = new System.Windows.Forms.Padding(3);
             this.tabKonfiguracja.Size = new System.Drawing.Size(997, 498);
@@ -1159,7 +1159,7 @@ namespace PCComm
             this.grParametryProgramu.Location = new System.Drawing.Point(3, 2);
             this.grParametryProgramu.Name = "grParametryProgramu";
             this.grParametryProgramu.Size = new System.Drawing.Size(990, 493);
-            this.grParametryProgramu.TabIndex = _colOdczytyAvgTempLastDay;
+            this.grParametryProgramu.TabIndex = 19;
             this.grParametryProgramu.TabStop = false;
             this.grParametryProgramu.Text = "Parametry programu";
             // 
@@ -1167,11 +1167,11 @@ namespace PCComm
             // 
             this.tabControl1.Controls.Add(this.tabKonfiguracjaPodstawowe);
             this.tabControl1.Controls.Add(this.tabKonfiguracjaKolumny);
-            this.tabControl1.Location = new System.Drawing.Point(8, _colOdczytyMinTempLastDay);
+            this.tabControl1.Location = new System.Drawing.Point(8, 22);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(975, 432);
-            this.tabControl1.TabIndex = _colOdczytyHistHum6;
+            this.tabControl1.TabIndex = 48;
             // 
             // tabKonfiguracjaPodstawowe
             // 
@@ -1179,7 +1179,7 @@ namespace PCComm
             this.tabKonfiguracjaPodstawowe.Controls.Add(this.panel11);
             this.tabKonfiguracjaPodstawowe.Controls.Add(this.grLogi);
             this.tabKonfiguracjaPodstawowe.Controls.Add(this.grWielkoscBufora);
-            this.tabKonfiguracjaPodstawowe.Location = new System.Drawing.Point(4, _colOdczytyAvgHumLastHour);
+            this.tabKonfiguracjaPodstawowe.Location = new System.Drawing.Point(4, 25);
             this.tabKonfiguracjaPodstawowe.Name = "tabKonfiguracjaPodstawowe";
             this.tabKonfiguracjaPodstawowe.Padding = new System.Windows.Forms.Padding(3);
             this.tabKonfiguracjaPodstawowe.Size = new System.Drawing.Size(967, 403);
@@ -1198,7 +1198,7 @@ namespace PCComm
             this.grKluczAES.Location = new System.Drawing.Point(6, 137);
             this.grKluczAES.Name = "grKluczAES";
             this.grKluczAES.Size = new System.Drawing.Size(482, 158);
-            this.grKluczAES.TabIndex = _colOdczytyHistHum11;
+            this.grKluczAES.TabIndex = 53;
             this.grKluczAES.TabStop = false;
             this.grKluczAES.Text = "Klucz deszyfrujący odczyty OMS";
             // 
@@ -1206,8 +1206,8 @@ namespace PCComm
             // 
             this.btDodajKluczeZPliku.Location = new System.Drawing.Point(187, 126);
             this.btDodajKluczeZPliku.Name = "btDodajKluczeZPliku";
-            this.btDodajKluczeZPliku.Size = new System.Drawing.Size(249, _colOdczytyAvgHumLastHour);
-            this.btDodajKluczeZPliku.TabIndex = _colOdczytyHistHum12;
+            this.btDodajKluczeZPliku.Size = new System.Drawing.Size(249, 25);
+            this.btDodajKluczeZPliku.TabIndex = 54;
             this.btDodajKluczeZPliku.Text = "Dodaj klucze z pliku";
             this.btDodajKluczeZPliku.UseVisualStyleBackColor = true;
             this.btDodajKluczeZPliku.Click += new System.EventHandler(this.btDodajKluczeZPliku_Click);
@@ -1215,10 +1215,10 @@ namespace PCComm
             // chGlobalnyKluczAES
             // 
             this.chGlobalnyKluczAES.AutoSize = true;
-            this.chGlobalnyKluczAES.Location = new System.Drawing.Point(10, _colOdczytyMinTempLastDay);
+            this.chGlobalnyKluczAES.Location = new System.Drawing.Point(10, 22);
             this.chGlobalnyKluczAES.Name = "chGlobalnyKluczAES";
-            this.chGlobalnyKluczAES.Size = new System.Drawing.Size(150, _colOdczytyMinTempLastHour);
-            this.chGlobalnyKluczAES.TabIndex = _colOdczytyHistHum10;
+            this.chGlobalnyKluczAES.Size = new System.Drawing.Size(150, 20);
+            this.chGlobalnyKluczAES.TabIndex = 52;
             this.chGlobalnyKluczAES.Text = "Globalny klucz AES";
             this.chGlobalnyKluczAES.UseVisualStyleBackColor = true;
             // 
@@ -1228,8 +1228,8 @@ namespace PCComm
             this.chIndywidualneKluczeAES.Checked = true;
             this.chIndywidualneKluczeAES.Location = new System.Drawing.Point(10, 75);
             this.chIndywidualneKluczeAES.Name = "chIndywidualneKluczeAES";
-            this.chIndywidualneKluczeAES.Size = new System.Drawing.Size(189, _colOdczytyMinTempLastHour);
-            this.chIndywidualneKluczeAES.TabIndex = _colOdczytyHistHum9;
+            this.chIndywidualneKluczeAES.Size = new System.Drawing.Size(189, 20);
+            this.chIndywidualneKluczeAES.TabIndex = 51;
             this.chIndywidualneKluczeAES.TabStop = true;
             this.chIndywidualneKluczeAES.Text = "Indywidualne klucze AES";
             this.chIndywidualneKluczeAES.UseVisualStyleBackColor = true;
@@ -1239,8 +1239,8 @@ namespace PCComm
             // 
             this.btWybierzPlikKluczyAES.Location = new System.Drawing.Point(442, 96);
             this.btWybierzPlikKluczyAES.Name = "btWybierzPlikKluczyAES";
-            this.btWybierzPlikKluczyAES.Size = new System.Drawing.Size(_colOdczytyHistTemp1, _colOdczytyCurrentHum);
-            this.btWybierzPlikKluczyAES.TabIndex = _colOdczytyHistHum8;
+            this.btWybierzPlikKluczyAES.Size = new System.Drawing.Size(31, 24);
+            this.btWybierzPlikKluczyAES.TabIndex = 50;
             this.btWybierzPlikKluczyAES.Text = "...";
             this.btWybierzPlikKluczyAES.UseVisualStyleBackColor = true;
             this.btWybierzPlikKluczyAES.Click += new System.EventHandler(this.btWybierzPlikKluczyAES_Click);
@@ -1250,8 +1250,8 @@ namespace PCComm
             this.tbPlikKluczyAES.Location = new System.Drawing.Point(10, 97);
             this.tbPlikKluczyAES.Name = "tbPlikKluczyAES";
             this.tbPlikKluczyAES.ReadOnly = true;
-            this.tbPlikKluczyAES.Size = new System.Drawing.Size(426, _colOdczytyMaxTempLastDay);
-            this.tbPlikKluczyAES.TabIndex = _colOdczytyHistHum7;
+            this.tbPlikKluczyAES.Size = new System.Drawing.Size(426, 23);
+            this.tbPlikKluczyAES.TabIndex = 49;
         }
 
         /// <summary>

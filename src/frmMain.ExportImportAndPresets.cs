@@ -742,14 +742,13 @@ namespace PCComm
                 if (spisKonfiguracji[i-1].ToString().Substring(0, 1) != "n")
                 {
                     // Both branches add the same text, so the first character does not change the
-                    // entry. The label is the stored string cut from offset _colOdczytyHistTemp6,
-                    // which sets the skipped prefix length. A string shorter than that offset
-                    // throws.
-                    kombo.Items.Add(i.ToString("D2") + " " + spisKonfiguracji[i-1].ToString().Substring(_colOdczytyHistTemp6, spisKonfiguracji[i-1].ToString().Length - _colOdczytyHistTemp6));
+                    // entry. The label is the stored string from offset 36 on, past the settings
+                    // part. A string shorter than that throws.
+                    kombo.Items.Add(i.ToString("D2") + " " + spisKonfiguracji[i-1].ToString().Substring(36, spisKonfiguracji[i-1].ToString().Length - 36));
                 }
                 else
                 {
-                    kombo.Items.Add(i.ToString("D2") + " " + spisKonfiguracji[i-1].ToString().Substring(_colOdczytyHistTemp6, spisKonfiguracji[i-1].ToString().Length - _colOdczytyHistTemp6));
+                    kombo.Items.Add(i.ToString("D2") + " " + spisKonfiguracji[i-1].ToString().Substring(36, spisKonfiguracji[i-1].ToString().Length - 36));
                 }
             }
             
@@ -975,11 +974,7 @@ namespace PCComm
                     chKwiecien.Checked = false;
                 }
 
-                // From position 17 on, the field offsets are taken from the _colOdczyty... column
-                // constants instead of literals. The layout of the configuration string is
-                // therefore tied to the numeric values of those constants, and renumbering the
-                // reading columns moves every field read from here on.
-                if (konfiguracja.Substring(_colOdczytyCurrentTemp, 1) == "1")
+                if (konfiguracja.Substring(17, 1) == "1")
                 {
                     chMaj.Checked = true;
                 }
@@ -988,7 +983,7 @@ namespace PCComm
                     chMaj.Checked = false;
                 }
 
-                if (konfiguracja.Substring(_colOdczytyAvgTempLastHour, 1) == "1")
+                if (konfiguracja.Substring(18, 1) == "1")
                 {
                     chCzerwiec.Checked = true;
                 }
@@ -997,7 +992,7 @@ namespace PCComm
                     chCzerwiec.Checked = false;
                 }
 
-                if (konfiguracja.Substring(_colOdczytyAvgTempLastDay, 1) == "1")
+                if (konfiguracja.Substring(19, 1) == "1")
                 {
                     chLipiec.Checked = true;
                 }
@@ -1006,7 +1001,7 @@ namespace PCComm
                     chLipiec.Checked = false;
                 }
 
-                if (konfiguracja.Substring(_colOdczytyMinTempLastHour, 1) == "1")
+                if (konfiguracja.Substring(20, 1) == "1")
                 {
                     chSierpien.Checked = true;
                 }
@@ -1015,7 +1010,7 @@ namespace PCComm
                     chSierpien.Checked = false;
                 }
 
-                if (konfiguracja.Substring(_colOdczytyMaxTempLastHour, 1) == "1")
+                if (konfiguracja.Substring(21, 1) == "1")
                 {
                     chWrzesien.Checked = true;
                 }
@@ -1024,7 +1019,7 @@ namespace PCComm
                     chWrzesien.Checked = false;
                 }
 
-                if (konfiguracja.Substring(_colOdczytyMinTempLastDay, 1) == "1")
+                if (konfiguracja.Substring(22, 1) == "1")
                 {
                     chPazdziernik.Checked = true;
                 }
@@ -1033,7 +1028,7 @@ namespace PCComm
                     chPazdziernik.Checked = false;
                 }
 
-                if (konfiguracja.Substring(_colOdczytyMaxTempLastDay, 1) == "1")
+                if (konfiguracja.Substring(23, 1) == "1")
                 {
                     chListopad.Checked = true;
                 }
@@ -1042,7 +1037,7 @@ namespace PCComm
                     chListopad.Checked = false;
                 }
 
-                if (konfiguracja.Substring(_colOdczytyCurrentHum, 1) == "1")
+                if (konfiguracja.Substring(24, 1) == "1")
                 {
                     chGrudzien.Checked = true;
                 }
@@ -1051,7 +1046,7 @@ namespace PCComm
                     chGrudzien.Checked = false;
                 }
 
-                if (konfiguracja.Substring(_colOdczytyAvgHumLastHour, 1) == "1")
+                if (konfiguracja.Substring(25, 1) == "1")
                 {
                     chSzyfrowanie.Checked = true;
                 }
@@ -1061,7 +1056,7 @@ namespace PCComm
                 }
 
 
-                if (konfiguracja.Substring(_colOdczytyAvgHumLastDay, 1) == "1")
+                if (konfiguracja.Substring(26, 1) == "1")
                 {
                     chHistoriaWskazan.Checked = true;
                 }
@@ -1070,7 +1065,7 @@ namespace PCComm
                     chHistoriaWskazan.Checked = false;
                 }
 
-                if (konfiguracja.Substring(_colOdczytyMinHumLastHour, 1) == "1")
+                if (konfiguracja.Substring(27, 1) == "1")
                 {
                     chKasujAlarmy.Checked = true;
                 }
@@ -1081,14 +1076,14 @@ namespace PCComm
 
                 // Two-character fields, so an hour written as one digit is padded with a space
                 // before saving; Trim removes it before the text reaches the combo box.
-                cbZakresOd.Text = konfiguracja.Substring(_colOdczytyMaxHumLastHour, 2).Trim();
-                cbZakresDo.Text = konfiguracja.Substring(_colOdczytyMaxHumLastDay, 2).Trim();
+                cbZakresOd.Text = konfiguracja.Substring(28, 2).Trim();
+                cbZakresDo.Text = konfiguracja.Substring(30, 2).Trim();
 
                 // The interval is read as four characters. If they are not a number, Convert
                 // throws and the outer catch keeps whatever the controls already hold. Values
                 // below the control minimum are raised to it, so a stored 0000 gives
                 // nudInterwal.Minimum.
-                decimal interwalWPliku = Convert.ToDecimal(konfiguracja.Substring(_colOdczytyHistTemp2, 4));
+                decimal interwalWPliku = Convert.ToDecimal(konfiguracja.Substring(32, 4));
                 if (interwalWPliku >= nudInterwal.Minimum)
                 {
                     nudInterwal.Value = interwalWPliku;

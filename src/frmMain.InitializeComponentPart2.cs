@@ -8,10 +8,6 @@ namespace PCComm
 {
     public partial class frmMain
     {
-        /// <summary>
-        /// Many sizes, positions and tab indexes here read _colOdczyty* fields, so changing those
-        /// fields moves these controls.
-        /// </summary>
         private void InitializeComponentPart2()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -52,7 +48,7 @@ namespace PCComm
             this.IDodczyty.FillWeight = 50F;
             this.IDodczyty.HeaderText = "ID";
             this.IDodczyty.Name = "IDodczyty";
-            this.IDodczyty.Width = _colOdczytyHistHum8;
+            this.IDodczyty.Width = 50;
             // 
             // odczytyRadio
             // 
@@ -63,7 +59,7 @@ namespace PCComm
             // odczytyUlica
             // 
             this.odczytyUlica.HeaderText = "Ulica i nr bud.";
-            this.odczytyUlica.MaxInputLength = _colOdczytyMaxHumLastDay;
+            this.odczytyUlica.MaxInputLength = 30;
             this.odczytyUlica.Name = "odczytyUlica";
             // 
             // odczytyNr
@@ -72,24 +68,24 @@ namespace PCComm
             this.odczytyNr.HeaderText = "Nr";
             this.odczytyNr.MaxInputLength = 6;
             this.odczytyNr.Name = "odczytyNr";
-            this.odczytyNr.Width = _colOdczytyHistTemp10;
+            this.odczytyNr.Width = 40;
             // 
             // odczytyNazwisko
             // 
             this.odczytyNazwisko.HeaderText = "Nazwisko";
-            this.odczytyNazwisko.MaxInputLength = _colOdczytyMaxHumLastDay;
+            this.odczytyNazwisko.MaxInputLength = 30;
             this.odczytyNazwisko.Name = "odczytyNazwisko";
             // 
             // odczytyImie
             // 
             this.odczytyImie.HeaderText = "Imię";
-            this.odczytyImie.MaxInputLength = _colOdczytyAvgHumLastHour;
+            this.odczytyImie.MaxInputLength = 25;
             this.odczytyImie.Name = "odczytyImie";
             // 
             // odczytyMiasto
             // 
             this.odczytyMiasto.HeaderText = "Miasto";
-            this.odczytyMiasto.MaxInputLength = _colOdczytyMaxHumLastDay;
+            this.odczytyMiasto.MaxInputLength = 30;
             this.odczytyMiasto.Name = "odczytyMiasto";
             // 
             // Uwagi
@@ -115,7 +111,7 @@ namespace PCComm
             this.alarmy.HeaderText = "Alarmy";
             this.alarmy.MaxInputLength = 1;
             this.alarmy.Name = "alarmy";
-            this.alarmy.Width = _colOdczytyHistHum8;
+            this.alarmy.Width = 50;
             // 
             // colOdczytyAlarmHumidityExceeds
             // 
@@ -123,7 +119,7 @@ namespace PCComm
             this.colOdczytyAlarmHumidityExceeds.HeaderText = "colOdczytyAlarmHumidityExceeds";
             this.colOdczytyAlarmHumidityExceeds.MaxInputLength = 3;
             this.colOdczytyAlarmHumidityExceeds.Name = "colOdczytyAlarmHumidityExceeds";
-            this.colOdczytyAlarmHumidityExceeds.Width = _colOdczytyHistHum8;
+            this.colOdczytyAlarmHumidityExceeds.Width = 50;
             // 
             // colOdczytyAlarmTemperatureExceeds
             // 
@@ -131,7 +127,7 @@ namespace PCComm
             this.colOdczytyAlarmTemperatureExceeds.HeaderText = "colOdczytyAlarmTemperatureExceeds";
             this.colOdczytyAlarmTemperatureExceeds.MaxInputLength = 1;
             this.colOdczytyAlarmTemperatureExceeds.Name = "colOdczytyAlarmTemperatureExceeds";
-            this.colOdczytyAlarmTemperatureExceeds.Width = _colOdczytyHistHum8;
+            this.colOdczytyAlarmTemperatureExceeds.Width = 50;
             // 
             // colOdczytyAlarmSensor
             // 
@@ -139,7 +135,7 @@ namespace PCComm
             this.colOdczytyAlarmSensor.HeaderText = "colOdczytyAlarmSensor";
             this.colOdczytyAlarmSensor.MaxInputLength = 1;
             this.colOdczytyAlarmSensor.Name = "colOdczytyAlarmSensor";
-            this.colOdczytyAlarmSensor.Width = _colOdczytyHistHum8;
+            this.colOdczytyAlarmSensor.Width = 50;
             // 
             // colOdczytyAlarmOpen
             // 
@@ -147,7 +143,7 @@ namespace PCComm
             this.colOdczytyAlarmOpen.HeaderText = "colOdczytyAlarmOpen";
             this.colOdczytyAlarmOpen.MaxInputLength = 1;
             this.colOdczytyAlarmOpen.Name = "colOdczytyAlarmOpen";
-            this.colOdczytyAlarmOpen.Width = _colOdczytyHistHum8;
+            this.colOdczytyAlarmOpen.Width = 50;
             // 
             // colOdczytyAlarmBattery
             // 
@@ -155,7 +151,7 @@ namespace PCComm
             this.colOdczytyAlarmBattery.HeaderText = "colOdczytyAlarmBattery";
             this.colOdczytyAlarmBattery.MaxInputLength = 1;
             this.colOdczytyAlarmBattery.Name = "colOdczytyAlarmBattery";
-            this.colOdczytyAlarmBattery.Width = _colOdczytyHistHum8;
+            this.colOdczytyAlarmBattery.Width = 50;
             // 
             // colOdczytyAESCheck
             // 
@@ -163,7 +159,7 @@ namespace PCComm
             this.colOdczytyAESCheck.HeaderText = "colOdczytyAESCheck";
             this.colOdczytyAESCheck.MaxInputLength = 1;
             this.colOdczytyAESCheck.Name = "colOdczytyAESCheck";
-            this.colOdczytyAESCheck.Width = _colOdczytyHistHum8;
+            this.colOdczytyAESCheck.Width = 50;
             // 
             // colOdczytyCurrentTemp
             // 
@@ -366,8 +362,8 @@ namespace PCComm
             this.btPrzelaczSpozaListy.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btPrzelaczSpozaListy.Location = new System.Drawing.Point(973, 475);
             this.btPrzelaczSpozaListy.Name = "btPrzelaczSpozaListy";
-            this.btPrzelaczSpozaListy.Size = new System.Drawing.Size(_colOdczytyAvgHumLastHour, _colOdczytyCurrentHum);
-            this.btPrzelaczSpozaListy.TabIndex = _colOdczytyHistTemp12;
+            this.btPrzelaczSpozaListy.Size = new System.Drawing.Size(25, 24);
+            this.btPrzelaczSpozaListy.TabIndex = 42;
             this.btPrzelaczSpozaListy.Text = "\\/";
             this.btPrzelaczSpozaListy.UseVisualStyleBackColor = true;
             this.btPrzelaczSpozaListy.Click += new System.EventHandler(this.btPrzelaczSpozaListy_Click);
@@ -377,8 +373,8 @@ namespace PCComm
             this.btAutoWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btAutoWidth.Location = new System.Drawing.Point(815, 414);
             this.btAutoWidth.Name = "btAutoWidth";
-            this.btAutoWidth.Size = new System.Drawing.Size(_colOdczytyMaxHumLastDay, _colOdczytyMaxTempLastHour);
-            this.btAutoWidth.TabIndex = _colOdczytyHistTemp3;
+            this.btAutoWidth.Size = new System.Drawing.Size(30, 21);
+            this.btAutoWidth.TabIndex = 33;
             this.btAutoWidth.Text = "A";
             this.btAutoWidth.UseVisualStyleBackColor = true;
             this.btAutoWidth.Click += new System.EventHandler(this.button4_Click_6);
@@ -389,8 +385,8 @@ namespace PCComm
             this.btPrzywrocKonfiguracjeSzerokosciKolumn.Image = global::PCComm.Properties.Resources.icon_blue_circle_v1;
             this.btPrzywrocKonfiguracjeSzerokosciKolumn.Location = new System.Drawing.Point(846, 390);
             this.btPrzywrocKonfiguracjeSzerokosciKolumn.Name = "btPrzywrocKonfiguracjeSzerokosciKolumn";
-            this.btPrzywrocKonfiguracjeSzerokosciKolumn.Size = new System.Drawing.Size(_colOdczytyMaxHumLastDay, _colOdczytyMaxTempLastDay);
-            this.btPrzywrocKonfiguracjeSzerokosciKolumn.TabIndex = _colOdczytyHistTemp1;
+            this.btPrzywrocKonfiguracjeSzerokosciKolumn.Size = new System.Drawing.Size(30, 23);
+            this.btPrzywrocKonfiguracjeSzerokosciKolumn.TabIndex = 31;
             this.btPrzywrocKonfiguracjeSzerokosciKolumn.UseVisualStyleBackColor = true;
             this.btPrzywrocKonfiguracjeSzerokosciKolumn.Click += new System.EventHandler(this.btPrzywrocKonfiguracjeSzerokosciKolumn_Click);
             // 
@@ -400,8 +396,8 @@ namespace PCComm
             this.btZapiszKonfiguracjeSzerokosciKolumn.Image = global::PCComm.Properties.Resources.icon_red_circle_v1;
             this.btZapiszKonfiguracjeSzerokosciKolumn.Location = new System.Drawing.Point(815, 390);
             this.btZapiszKonfiguracjeSzerokosciKolumn.Name = "btZapiszKonfiguracjeSzerokosciKolumn";
-            this.btZapiszKonfiguracjeSzerokosciKolumn.Size = new System.Drawing.Size(_colOdczytyMaxHumLastDay, _colOdczytyMaxTempLastDay);
-            this.btZapiszKonfiguracjeSzerokosciKolumn.TabIndex = _colOdczytyMaxHumLastDay;
+            this.btZapiszKonfiguracjeSzerokosciKolumn.Size = new System.Drawing.Size(30, 23);
+            this.btZapiszKonfiguracjeSzerokosciKolumn.TabIndex = 30;
             this.btZapiszKonfiguracjeSzerokosciKolumn.UseVisualStyleBackColor = true;
             this.btZapiszKonfiguracjeSzerokosciKolumn.Click += new System.EventHandler(this.btZapiszKonfiguracjeSzerokosciKolumn_Click);
             // 
@@ -410,10 +406,10 @@ namespace PCComm
             this.chUkrywajOdczytane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.chUkrywajOdczytane.AutoSize = true;
             this.chUkrywajOdczytane.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.chUkrywajOdczytane.Location = new System.Drawing.Point(877, _colOdczytyHistHum11);
+            this.chUkrywajOdczytane.Location = new System.Drawing.Point(877, 53);
             this.chUkrywajOdczytane.Name = "chUkrywajOdczytane";
-            this.chUkrywajOdczytane.Size = new System.Drawing.Size(91, _colOdczytyHistTemp2);
-            this.chUkrywajOdczytane.TabIndex = _colOdczytyMinHumLastDay;
+            this.chUkrywajOdczytane.Size = new System.Drawing.Size(91, 32);
+            this.chUkrywajOdczytane.TabIndex = 29;
             this.chUkrywajOdczytane.Text = "ukrywaj\r\nodczytane";
             this.chUkrywajOdczytane.UseVisualStyleBackColor = true;
             this.chUkrywajOdczytane.CheckedChanged += new System.EventHandler(this.chUkrywajOdczytane_CheckedChanged);
@@ -444,27 +440,27 @@ namespace PCComm
             // 
             this.labAl_humExceeded.AutoSize = true;
             this.labAl_humExceeded.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.labAl_humExceeded.Location = new System.Drawing.Point(_colOdczytyMaxHumLastHour, _colOdczytyHistHum7);
+            this.labAl_humExceeded.Location = new System.Drawing.Point(28, 49);
             this.labAl_humExceeded.Name = "labAl_humExceeded";
-            this.labAl_humExceeded.Size = new System.Drawing.Size(_colOdczytyHistTemp8, 13);
+            this.labAl_humExceeded.Size = new System.Drawing.Size(38, 13);
             this.labAl_humExceeded.TabIndex = 13;
             this.labAl_humExceeded.Text = "sensor";
             // 
             // panel10
             // 
             this.panel10.BackColor = System.Drawing.Color.Black;
-            this.panel10.Location = new System.Drawing.Point(5, _colOdczytyHistHum6);
+            this.panel10.Location = new System.Drawing.Point(5, 48);
             this.panel10.Name = "panel10";
-            this.panel10.Size = new System.Drawing.Size(_colOdczytyMinTempLastHour, _colOdczytyAvgTempLastDay);
+            this.panel10.Size = new System.Drawing.Size(20, 19);
             this.panel10.TabIndex = 12;
             // 
             // labAlBateria
             // 
             this.labAlBateria.AutoSize = true;
             this.labAlBateria.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.labAlBateria.Location = new System.Drawing.Point(_colOdczytyMaxHumLastHour, 115);
+            this.labAlBateria.Location = new System.Drawing.Point(28, 115);
             this.labAlBateria.Name = "labAlBateria";
-            this.labAlBateria.Size = new System.Drawing.Size(_colOdczytyHistTemp9, 13);
+            this.labAlBateria.Size = new System.Drawing.Size(39, 13);
             this.labAlBateria.TabIndex = 11;
             this.labAlBateria.Text = "bateria";
             // 
@@ -473,34 +469,34 @@ namespace PCComm
             this.panel3.BackColor = System.Drawing.Color.Olive;
             this.panel3.Location = new System.Drawing.Point(5, 114);
             this.panel3.Name = "panel3";
-            this.panel3.Size = new System.Drawing.Size(_colOdczytyMinTempLastHour, _colOdczytyAvgTempLastDay);
+            this.panel3.Size = new System.Drawing.Size(20, 19);
             this.panel3.TabIndex = 10;
             // 
             // labAlPlomba
             // 
             this.labAlPlomba.AutoSize = true;
             this.labAlPlomba.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.labAlPlomba.Location = new System.Drawing.Point(_colOdczytyMaxHumLastHour, _colOdczytyMinHumLastHour);
+            this.labAlPlomba.Location = new System.Drawing.Point(28, 27);
             this.labAlPlomba.Name = "labAlPlomba";
-            this.labAlPlomba.Size = new System.Drawing.Size(_colOdczytyHistTemp11, 13);
+            this.labAlPlomba.Size = new System.Drawing.Size(41, 13);
             this.labAlPlomba.TabIndex = 9;
             this.labAlPlomba.Text = "plomba";
             // 
             // panel9
             // 
             this.panel9.BackColor = System.Drawing.Color.Yellow;
-            this.panel9.Location = new System.Drawing.Point(5, _colOdczytyAvgHumLastDay);
+            this.panel9.Location = new System.Drawing.Point(5, 26);
             this.panel9.Name = "panel9";
-            this.panel9.Size = new System.Drawing.Size(_colOdczytyMinTempLastHour, _colOdczytyAvgTempLastDay);
+            this.panel9.Size = new System.Drawing.Size(20, 19);
             this.panel9.TabIndex = 8;
             // 
             // labAl_Sensor
             // 
             this.labAl_Sensor.AutoSize = true;
             this.labAl_Sensor.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.labAl_Sensor.Location = new System.Drawing.Point(_colOdczytyMinHumLastHour, 93);
+            this.labAl_Sensor.Location = new System.Drawing.Point(27, 93);
             this.labAl_Sensor.Name = "labAl_Sensor";
-            this.labAl_Sensor.Size = new System.Drawing.Size(_colOdczytyHistTemp7, 13);
+            this.labAl_Sensor.Size = new System.Drawing.Size(37, 13);
             this.labAl_Sensor.TabIndex = 5;
             this.labAl_Sensor.Text = "wilgoć";
             // 
@@ -509,16 +505,16 @@ namespace PCComm
             this.panel7.BackColor = System.Drawing.Color.Blue;
             this.panel7.Location = new System.Drawing.Point(5, 92);
             this.panel7.Name = "panel7";
-            this.panel7.Size = new System.Drawing.Size(_colOdczytyMinTempLastHour, _colOdczytyAvgTempLastDay);
+            this.panel7.Size = new System.Drawing.Size(20, 19);
             this.panel7.TabIndex = 4;
             // 
             // labAl_tempExceeded
             // 
             this.labAl_tempExceeded.AutoSize = true;
             this.labAl_tempExceeded.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.labAl_tempExceeded.Location = new System.Drawing.Point(_colOdczytyMinHumLastHour, 70);
+            this.labAl_tempExceeded.Location = new System.Drawing.Point(27, 70);
             this.labAl_tempExceeded.Name = "labAl_tempExceeded";
-            this.labAl_tempExceeded.Size = new System.Drawing.Size(_colOdczytyMaxHumLastDay, 13);
+            this.labAl_tempExceeded.Size = new System.Drawing.Size(30, 13);
             this.labAl_tempExceeded.TabIndex = 3;
             this.labAl_tempExceeded.Text = "temp";
             // 
@@ -526,7 +522,7 @@ namespace PCComm
             // 
             this.labAlOdczytOK.AutoSize = true;
             this.labAlOdczytOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.labAlOdczytOK.Location = new System.Drawing.Point(_colOdczytyMinHumLastHour, 4);
+            this.labAlOdczytOK.Location = new System.Drawing.Point(27, 4);
             this.labAlOdczytOK.Name = "labAlOdczytOK";
             this.labAlOdczytOK.Size = new System.Drawing.Size(56, 13);
             this.labAlOdczytOK.TabIndex = 2;
@@ -537,7 +533,7 @@ namespace PCComm
             this.panel6.BackColor = System.Drawing.Color.Crimson;
             this.panel6.Location = new System.Drawing.Point(5, 70);
             this.panel6.Name = "panel6";
-            this.panel6.Size = new System.Drawing.Size(_colOdczytyMinTempLastHour, _colOdczytyAvgTempLastDay);
+            this.panel6.Size = new System.Drawing.Size(20, 19);
             this.panel6.TabIndex = 1;
             // 
             // panel5
@@ -545,7 +541,7 @@ namespace PCComm
             this.panel5.BackColor = System.Drawing.Color.Green;
             this.panel5.Location = new System.Drawing.Point(5, 4);
             this.panel5.Name = "panel5";
-            this.panel5.Size = new System.Drawing.Size(_colOdczytyMinTempLastHour, _colOdczytyAvgTempLastDay);
+            this.panel5.Size = new System.Drawing.Size(20, 19);
             this.panel5.TabIndex = 0;
             // 
             // panel18
@@ -555,15 +551,15 @@ namespace PCComm
             this.panel18.Controls.Add(this.btLoad);
             this.panel18.Location = new System.Drawing.Point(694, 457);
             this.panel18.Name = "panel18";
-            this.panel18.Size = new System.Drawing.Size(249, _colOdczytyHistTemp9);
-            this.panel18.TabIndex = _colOdczytyMinHumLastHour;
+            this.panel18.Size = new System.Drawing.Size(249, 39);
+            this.panel18.TabIndex = 27;
             // 
             // chRejestrujSpozaListy
             // 
             this.chRejestrujSpozaListy.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.chRejestrujSpozaListy.Location = new System.Drawing.Point(3, 3);
             this.chRejestrujSpozaListy.Name = "chRejestrujSpozaListy";
-            this.chRejestrujSpozaListy.Size = new System.Drawing.Size(154, _colOdczytyAvgTempLastHour);
+            this.chRejestrujSpozaListy.Size = new System.Drawing.Size(154, 18);
             this.chRejestrujSpozaListy.TabIndex = 13;
             this.chRejestrujSpozaListy.Text = "Rejestruj spoza listy";
             this.chRejestrujSpozaListy.TextAlign = System.Drawing.ContentAlignment.TopLeft;
@@ -572,10 +568,10 @@ namespace PCComm
             // btLoad
             // 
             this.btLoad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btLoad.Location = new System.Drawing.Point(143, _colOdczytyMinTempLastHour);
+            this.btLoad.Location = new System.Drawing.Point(143, 20);
             this.btLoad.Name = "btLoad";
-            this.btLoad.Size = new System.Drawing.Size(_colOdczytyHistTemp11, _colOdczytyAvgTempLastDay);
-            this.btLoad.TabIndex = _colOdczytyAvgHumLastHour;
+            this.btLoad.Size = new System.Drawing.Size(41, 19);
+            this.btLoad.TabIndex = 25;
             this.btLoad.Text = "load";
             this.btLoad.UseVisualStyleBackColor = true;
             this.btLoad.Visible = false;
@@ -587,7 +583,7 @@ namespace PCComm
             this.btWczytaj.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.btWczytaj.Location = new System.Drawing.Point(882, 2);
             this.btWczytaj.Name = "btWczytaj";
-            this.btWczytaj.Size = new System.Drawing.Size(111, _colOdczytyMaxTempLastDay);
+            this.btWczytaj.Size = new System.Drawing.Size(111, 23);
             this.btWczytaj.TabIndex = 2;
             this.btWczytaj.Text = "Wczytaj z listy";
             this.btWczytaj.UseVisualStyleBackColor = true;
@@ -599,7 +595,7 @@ namespace PCComm
             this.btZapiszWlasnyFormatOdczytow.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.btZapiszWlasnyFormatOdczytow.Location = new System.Drawing.Point(882, 140);
             this.btZapiszWlasnyFormatOdczytow.Name = "btZapiszWlasnyFormatOdczytow";
-            this.btZapiszWlasnyFormatOdczytow.Size = new System.Drawing.Size(111, _colOdczytyHistTemp11);
+            this.btZapiszWlasnyFormatOdczytow.Size = new System.Drawing.Size(111, 41);
             this.btZapiszWlasnyFormatOdczytow.TabIndex = 6;
             this.btZapiszWlasnyFormatOdczytow.Text = "Zapisz odczyty";
             this.btZapiszWlasnyFormatOdczytow.UseVisualStyleBackColor = true;
@@ -661,7 +657,7 @@ namespace PCComm
             // 
             this.raw.FillWeight = 350F;
             this.raw.HeaderText = "RAW";
-            this.raw.MaxInputLength = _colOdczytyHistTemp2;
+            this.raw.MaxInputLength = 32;
             this.raw.Name = "raw";
             this.raw.ReadOnly = true;
             this.raw.Width = 350;
@@ -672,8 +668,8 @@ namespace PCComm
             this.btSzukaj.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.btSzukaj.Location = new System.Drawing.Point(882, 182);
             this.btSzukaj.Name = "btSzukaj";
-            this.btSzukaj.Size = new System.Drawing.Size(109, _colOdczytyMaxTempLastDay);
-            this.btSzukaj.TabIndex = _colOdczytyAvgHumLastDay;
+            this.btSzukaj.Size = new System.Drawing.Size(109, 23);
+            this.btSzukaj.TabIndex = 26;
             this.btSzukaj.Text = "Szukaj";
             this.btSzukaj.UseVisualStyleBackColor = true;
             this.btSzukaj.Click += new System.EventHandler(this.bt_Click);
@@ -684,7 +680,7 @@ namespace PCComm
             this.btCzyscSpozaListy.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.btCzyscSpozaListy.Location = new System.Drawing.Point(693, 390);
             this.btCzyscSpozaListy.Name = "btCzyscSpozaListy";
-            this.btCzyscSpozaListy.Size = new System.Drawing.Size(111, _colOdczytyAvgHumLastHour);
+            this.btCzyscSpozaListy.Size = new System.Drawing.Size(111, 25);
             this.btCzyscSpozaListy.TabIndex = 8;
             this.btCzyscSpozaListy.Text = "Czyść";
             this.btCzyscSpozaListy.UseVisualStyleBackColor = true;
@@ -696,7 +692,7 @@ namespace PCComm
             this.labSpozaListy.AutoSize = true;
             this.labSpozaListy.Location = new System.Drawing.Point(4, 436);
             this.labSpozaListy.Name = "labSpozaListy";
-            this.labSpozaListy.Size = new System.Drawing.Size(76, _colOdczytyAvgHumLastDay);
+            this.labSpozaListy.Size = new System.Drawing.Size(76, 26);
             this.labSpozaListy.TabIndex = 9;
             this.labSpozaListy.Text = "Odczyty spoza\r\naktualnej listy";
             this.labSpozaListy.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -707,8 +703,8 @@ namespace PCComm
             this.btPrzerzucWszystkie.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.btPrzerzucWszystkie.Location = new System.Drawing.Point(5, 391);
             this.btPrzerzucWszystkie.Name = "btPrzerzucWszystkie";
-            this.btPrzerzucWszystkie.Size = new System.Drawing.Size(79, _colOdczytyHistTemp9);
-            this.btPrzerzucWszystkie.TabIndex = _colOdczytyCurrentHum;
+            this.btPrzerzucWszystkie.Size = new System.Drawing.Size(79, 39);
+            this.btPrzerzucWszystkie.TabIndex = 24;
             this.btPrzerzucWszystkie.Text = "Wszystkie\r\ndo listy";
             this.btPrzerzucWszystkie.UseVisualStyleBackColor = true;
             this.btPrzerzucWszystkie.Click += new System.EventHandler(this.btPrzerzucWszystkie_Click);
@@ -719,7 +715,7 @@ namespace PCComm
             this.btZapiszSpozaListy.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.btZapiszSpozaListy.Location = new System.Drawing.Point(693, 419);
             this.btZapiszSpozaListy.Name = "btZapiszSpozaListy";
-            this.btZapiszSpozaListy.Size = new System.Drawing.Size(111, _colOdczytyHistTemp7);
+            this.btZapiszSpozaListy.Size = new System.Drawing.Size(111, 37);
             this.btZapiszSpozaListy.TabIndex = 10;
             this.btZapiszSpozaListy.Text = "Zapisz do CSV";
             this.btZapiszSpozaListy.UseVisualStyleBackColor = true;
@@ -730,10 +726,10 @@ namespace PCComm
             this.rbOdczyt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.rbOdczyt.AutoSize = true;
             this.rbOdczyt.ForeColor = System.Drawing.Color.Lime;
-            this.rbOdczyt.Location = new System.Drawing.Point(978, _colOdczytyHistTemp3);
+            this.rbOdczyt.Location = new System.Drawing.Point(978, 33);
             this.rbOdczyt.Name = "rbOdczyt";
             this.rbOdczyt.Size = new System.Drawing.Size(14, 13);
-            this.rbOdczyt.TabIndex = _colOdczytyMaxTempLastDay;
+            this.rbOdczyt.TabIndex = 23;
             this.rbOdczyt.TabStop = true;
             this.rbOdczyt.UseVisualStyleBackColor = true;
             // 
@@ -743,8 +739,8 @@ namespace PCComm
             this.btTylkoAlarmy.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.btTylkoAlarmy.Location = new System.Drawing.Point(883, 248);
             this.btTylkoAlarmy.Name = "btTylkoAlarmy";
-            this.btTylkoAlarmy.Size = new System.Drawing.Size(109, _colOdczytyHistTemp10);
-            this.btTylkoAlarmy.TabIndex = _colOdczytyMaxTempLastHour;
+            this.btTylkoAlarmy.Size = new System.Drawing.Size(109, 40);
+            this.btTylkoAlarmy.TabIndex = 21;
             this.btTylkoAlarmy.Text = "Pokaż tylko\r\nalarmy";
             this.btTylkoAlarmy.UseVisualStyleBackColor = true;
             this.btTylkoAlarmy.Visible = false;
@@ -767,9 +763,9 @@ namespace PCComm
             // 
             this.rbAlarmy.AutoSize = true;
             this.rbAlarmy.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.rbAlarmy.Location = new System.Drawing.Point(10, _colOdczytyHistTemp11);
+            this.rbAlarmy.Location = new System.Drawing.Point(10, 41);
             this.rbAlarmy.Name = "rbAlarmy";
-            this.rbAlarmy.Size = new System.Drawing.Size(67, _colOdczytyAvgTempLastHour);
+            this.rbAlarmy.Size = new System.Drawing.Size(67, 18);
             this.rbAlarmy.TabIndex = 1;
             this.rbAlarmy.Text = "alarmy";
             this.rbAlarmy.UseVisualStyleBackColor = true;
@@ -780,9 +776,9 @@ namespace PCComm
             this.rbNieodczytane.AutoSize = true;
             this.rbNieodczytane.Checked = true;
             this.rbNieodczytane.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.rbNieodczytane.Location = new System.Drawing.Point(10, _colOdczytyAvgHumLastDay);
+            this.rbNieodczytane.Location = new System.Drawing.Point(10, 26);
             this.rbNieodczytane.Name = "rbNieodczytane";
-            this.rbNieodczytane.Size = new System.Drawing.Size(109, _colOdczytyAvgTempLastHour);
+            this.rbNieodczytane.Size = new System.Drawing.Size(109, 18);
             this.rbNieodczytane.TabIndex = 0;
             this.rbNieodczytane.TabStop = true;
             this.rbNieodczytane.Text = "nieodczytane";
@@ -794,7 +790,7 @@ namespace PCComm
             this.chUtrzymuj.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.chUtrzymuj.Location = new System.Drawing.Point(1, 10);
             this.chUtrzymuj.Name = "chUtrzymuj";
-            this.chUtrzymuj.Size = new System.Drawing.Size(126, _colOdczytyMinTempLastHour);
+            this.chUtrzymuj.Size = new System.Drawing.Size(126, 20);
             this.chUtrzymuj.TabIndex = 5;
             this.chUtrzymuj.Text = "utrzymuj u góry";
             this.chUtrzymuj.UseVisualStyleBackColor = true;
@@ -804,11 +800,11 @@ namespace PCComm
             // 
             this.tbLicznikOdczytow.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.tbLicznikOdczytow.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbLicznikOdczytow.Location = new System.Drawing.Point(883, _colOdczytyMinHumLastHour);
+            this.tbLicznikOdczytow.Location = new System.Drawing.Point(883, 27);
             this.tbLicznikOdczytow.Name = "tbLicznikOdczytow";
             this.tbLicznikOdczytow.ReadOnly = true;
-            this.tbLicznikOdczytow.Size = new System.Drawing.Size(92, _colOdczytyMaxTempLastDay);
-            this.tbLicznikOdczytow.TabIndex = _colOdczytyMinTempLastHour;
+            this.tbLicznikOdczytow.Size = new System.Drawing.Size(92, 23);
+            this.tbLicznikOdczytow.TabIndex = 20;
             this.tbLicznikOdczytow.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // btNieskojarzonyDoListy
@@ -817,7 +813,7 @@ namespace PCComm
             this.btNieskojarzonyDoListy.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.btNieskojarzonyDoListy.Location = new System.Drawing.Point(4, 471);
             this.btNieskojarzonyDoListy.Name = "btNieskojarzonyDoListy";
-            this.btNieskojarzonyDoListy.Size = new System.Drawing.Size(80, _colOdczytyMaxTempLastDay);
+            this.btNieskojarzonyDoListy.Size = new System.Drawing.Size(80, 23);
             this.btNieskojarzonyDoListy.TabIndex = 15;
             this.btNieskojarzonyDoListy.Text = "do listy";
             this.btNieskojarzonyDoListy.UseVisualStyleBackColor = true;
@@ -828,8 +824,8 @@ namespace PCComm
             this.chPauzaPrzypisan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.chPauzaPrzypisan.Location = new System.Drawing.Point(881, 224);
             this.chPauzaPrzypisan.Name = "chPauzaPrzypisan";
-            this.chPauzaPrzypisan.Size = new System.Drawing.Size(104, _colOdczytyCurrentTemp);
-            this.chPauzaPrzypisan.TabIndex = _colOdczytyAvgTempLastHour;
+            this.chPauzaPrzypisan.Size = new System.Drawing.Size(104, 17);
+            this.chPauzaPrzypisan.TabIndex = 18;
             this.chPauzaPrzypisan.Text = "Pauza Przypisań";
             this.chPauzaPrzypisan.UseVisualStyleBackColor = true;
             // 
@@ -838,8 +834,8 @@ namespace PCComm
             this.chZaznaczone.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.chZaznaczone.Location = new System.Drawing.Point(880, 205);
             this.chZaznaczone.Name = "chZaznaczone";
-            this.chZaznaczone.Size = new System.Drawing.Size(112, _colOdczytyMaxTempLastDay);
-            this.chZaznaczone.TabIndex = _colOdczytyCurrentTemp;
+            this.chZaznaczone.Size = new System.Drawing.Size(112, 23);
+            this.chZaznaczone.TabIndex = 17;
             this.chZaznaczone.Text = "Tylko zaznaczone";
             this.chZaznaczone.UseVisualStyleBackColor = true;
 
@@ -850,7 +846,7 @@ namespace PCComm
             this.tabListy.Controls.Add(this.panelEdycja);
             this.tabListy.Controls.Add(this.panel1);
             this.tabListy.Controls.Add(this.gvLista);
-            this.tabListy.Location = new System.Drawing.Point(4, _colOdczytyMinTempLastDay);
+            this.tabListy.Location = new System.Drawing.Point(4, 22);
             this.tabListy.Name = "tabListy";
             this.tabListy.Size = new System.Drawing.Size(997, 498);
             this.tabListy.TabIndex = 2;
@@ -865,7 +861,7 @@ namespace PCComm
             this.panel8.Controls.Add(this.btSaveOMSkeys);
             this.panel8.Location = new System.Drawing.Point(815, 256);
             this.panel8.Name = "panel8";
-            this.panel8.Size = new System.Drawing.Size(177, _colOdczytyHistHum7);
+            this.panel8.Size = new System.Drawing.Size(177, 49);
             this.panel8.TabIndex = 4;
             // 
             // btSaveOMSkeys
@@ -873,7 +869,7 @@ namespace PCComm
             this.btSaveOMSkeys.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.btSaveOMSkeys.Location = new System.Drawing.Point(3, 12);
             this.btSaveOMSkeys.Name = "btSaveOMSkeys";
-            this.btSaveOMSkeys.Size = new System.Drawing.Size(169, _colOdczytyAvgHumLastHour);
+            this.btSaveOMSkeys.Size = new System.Drawing.Size(169, 25);
             this.btSaveOMSkeys.TabIndex = 0;
             this.btSaveOMSkeys.Text = "Save OMS keys";
             this.btSaveOMSkeys.UseVisualStyleBackColor = true;
@@ -899,9 +895,9 @@ namespace PCComm
             // 
             this.btPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btPrint.Image = global::PCComm.Properties.Resources.drukarka_ikona1;
-            this.btPrint.Location = new System.Drawing.Point(_colOdczytyHistHum11, 117);
+            this.btPrint.Location = new System.Drawing.Point(53, 117);
             this.btPrint.Name = "btPrint";
-            this.btPrint.Size = new System.Drawing.Size(66, _colOdczytyHistTemp4);
+            this.btPrint.Size = new System.Drawing.Size(66, 34);
             this.btPrint.TabIndex = 5;
             this.toolTip1.SetToolTip(this.btPrint, "print list");
             this.btPrint.UseVisualStyleBackColor = true;
@@ -912,7 +908,7 @@ namespace PCComm
             this.btSzukajNaLiscie.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btSzukajNaLiscie.Location = new System.Drawing.Point(12, 91);
             this.btSzukajNaLiscie.Name = "btSzukajNaLiscie";
-            this.btSzukajNaLiscie.Size = new System.Drawing.Size(151, _colOdczytyMaxTempLastDay);
+            this.btSzukajNaLiscie.Size = new System.Drawing.Size(151, 23);
             this.btSzukajNaLiscie.TabIndex = 4;
             this.btSzukajNaLiscie.Text = "Szukaj";
             this.btSzukajNaLiscie.UseVisualStyleBackColor = true;
@@ -923,7 +919,7 @@ namespace PCComm
             this.btOdzyskSkasowanych.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btOdzyskSkasowanych.Location = new System.Drawing.Point(12, 154);
             this.btOdzyskSkasowanych.Name = "btOdzyskSkasowanych";
-            this.btOdzyskSkasowanych.Size = new System.Drawing.Size(151, _colOdczytyAvgHumLastHour);
+            this.btOdzyskSkasowanych.Size = new System.Drawing.Size(151, 25);
             this.btOdzyskSkasowanych.TabIndex = 3;
             this.btOdzyskSkasowanych.Text = "Przywróć Usunięte";
             this.btOdzyskSkasowanych.UseVisualStyleBackColor = true;
@@ -934,7 +930,7 @@ namespace PCComm
             this.btUsunWodomierz.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btUsunWodomierz.Location = new System.Drawing.Point(12, 55);
             this.btUsunWodomierz.Name = "btUsunWodomierz";
-            this.btUsunWodomierz.Size = new System.Drawing.Size(151, _colOdczytyMaxTempLastDay);
+            this.btUsunWodomierz.Size = new System.Drawing.Size(151, 23);
             this.btUsunWodomierz.TabIndex = 2;
             this.btUsunWodomierz.Text = "Usuń wodomierz";
             this.btUsunWodomierz.UseVisualStyleBackColor = true;
@@ -943,9 +939,9 @@ namespace PCComm
             // btEdytuj
             // 
             this.btEdytuj.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btEdytuj.Location = new System.Drawing.Point(12, _colOdczytyMaxHumLastDay);
+            this.btEdytuj.Location = new System.Drawing.Point(12, 30);
             this.btEdytuj.Name = "btEdytuj";
-            this.btEdytuj.Size = new System.Drawing.Size(151, _colOdczytyMaxTempLastDay);
+            this.btEdytuj.Size = new System.Drawing.Size(151, 23);
             this.btEdytuj.TabIndex = 1;
             this.btEdytuj.Text = "Edytuj wodomierz";
             this.btEdytuj.UseVisualStyleBackColor = true;
@@ -956,7 +952,7 @@ namespace PCComm
             this.btDodajWodomierz.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btDodajWodomierz.Location = new System.Drawing.Point(12, 5);
             this.btDodajWodomierz.Name = "btDodajWodomierz";
-            this.btDodajWodomierz.Size = new System.Drawing.Size(151, _colOdczytyMaxTempLastDay);
+            this.btDodajWodomierz.Size = new System.Drawing.Size(151, 23);
             this.btDodajWodomierz.TabIndex = 0;
             this.btDodajWodomierz.Text = "Dodaj wodomierz";
             this.btDodajWodomierz.UseVisualStyleBackColor = true;
@@ -987,7 +983,7 @@ namespace PCComm
             this.btPrzypiszOdczytyZPliku.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btPrzypiszOdczytyZPliku.Location = new System.Drawing.Point(3, 87);
             this.btPrzypiszOdczytyZPliku.Name = "btPrzypiszOdczytyZPliku";
-            this.btPrzypiszOdczytyZPliku.Size = new System.Drawing.Size(168, _colOdczytyMaxHumLastHour);
+            this.btPrzypiszOdczytyZPliku.Size = new System.Drawing.Size(168, 28);
             this.btPrzypiszOdczytyZPliku.TabIndex = 10;
             this.btPrzypiszOdczytyZPliku.Text = "Odczyty z pliku";
             this.btPrzypiszOdczytyZPliku.UseVisualStyleBackColor = true;
@@ -996,9 +992,9 @@ namespace PCComm
             // btOtworzDoDodania
             // 
             this.btOtworzDoDodania.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btOtworzDoDodania.Location = new System.Drawing.Point(3, _colOdczytyHistHum10);
+            this.btOtworzDoDodania.Location = new System.Drawing.Point(3, 52);
             this.btOtworzDoDodania.Name = "btOtworzDoDodania";
-            this.btOtworzDoDodania.Size = new System.Drawing.Size(168, _colOdczytyMaxHumLastHour);
+            this.btOtworzDoDodania.Size = new System.Drawing.Size(168, 28);
             this.btOtworzDoDodania.TabIndex = 9;
             this.btOtworzDoDodania.Text = "Dodaj listę do obecnej";
             this.btOtworzDoDodania.UseVisualStyleBackColor = true;
@@ -1009,7 +1005,7 @@ namespace PCComm
             this.btNowaLista.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.btNowaLista.Location = new System.Drawing.Point(3, 216);
             this.btNowaLista.Name = "btNowaLista";
-            this.btNowaLista.Size = new System.Drawing.Size(168, _colOdczytyMinHumLastHour);
+            this.btNowaLista.Size = new System.Drawing.Size(168, 27);
             this.btNowaLista.TabIndex = 8;
             this.btNowaLista.Text = "Nowa Lista";
             this.btNowaLista.UseVisualStyleBackColor = true;
@@ -1021,7 +1017,7 @@ namespace PCComm
             this.labZapisano.Font = new System.Drawing.Font("Verdana", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.labZapisano.Location = new System.Drawing.Point(14, 189);
             this.labZapisano.Name = "labZapisano";
-            this.labZapisano.Size = new System.Drawing.Size(143, _colOdczytyCurrentTemp);
+            this.labZapisano.Size = new System.Drawing.Size(143, 17);
             this.labZapisano.TabIndex = 7;
             this.labZapisano.Text = "ZAPISANO LISTĘ";
             this.labZapisano.Visible = false;
@@ -1034,7 +1030,7 @@ namespace PCComm
             this.tbPlik.Location = new System.Drawing.Point(4, -1);
             this.tbPlik.Name = "tbPlik";
             this.tbPlik.ReadOnly = true;
-            this.tbPlik.Size = new System.Drawing.Size(164, _colOdczytyMinTempLastDay);
+            this.tbPlik.Size = new System.Drawing.Size(164, 22);
             this.tbPlik.TabIndex = 6;
             // 
             // labNazwaListy
@@ -1053,7 +1049,7 @@ namespace PCComm
             this.btZapisz.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btZapisz.Location = new System.Drawing.Point(3, 123);
             this.btZapisz.Name = "btZapisz";
-            this.btZapisz.Size = new System.Drawing.Size(168, _colOdczytyHistTemp1);
+            this.btZapisz.Size = new System.Drawing.Size(168, 31);
             this.btZapisz.TabIndex = 4;
             this.btZapisz.Text = "Zapisz";
             this.btZapisz.UseVisualStyleBackColor = true;
@@ -1062,9 +1058,9 @@ namespace PCComm
             // edNazwaListy
             // 
             this.edNazwaListy.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.edNazwaListy.Location = new System.Drawing.Point(165, _colOdczytyMinHumLastDay);
+            this.edNazwaListy.Location = new System.Drawing.Point(165, 29);
             this.edNazwaListy.Name = "edNazwaListy";
-            this.edNazwaListy.Size = new System.Drawing.Size(164, _colOdczytyMinTempLastDay);
+            this.edNazwaListy.Size = new System.Drawing.Size(164, 22);
             this.edNazwaListy.TabIndex = 3;
             this.edNazwaListy.Visible = false;
             this.edNazwaListy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.edNazwaListy_KeyPress);
@@ -1072,9 +1068,9 @@ namespace PCComm
             // btOtworzListe
             // 
             this.btOtworzListe.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btOtworzListe.Location = new System.Drawing.Point(3, _colOdczytyMaxTempLastDay);
+            this.btOtworzListe.Location = new System.Drawing.Point(3, 23);
             this.btOtworzListe.Name = "btOtworzListe";
-            this.btOtworzListe.Size = new System.Drawing.Size(168, _colOdczytyMaxHumLastHour);
+            this.btOtworzListe.Size = new System.Drawing.Size(168, 28);
             this.btOtworzListe.TabIndex = 3;
             this.btOtworzListe.Text = "Otwórz Listę";
             this.btOtworzListe.UseVisualStyleBackColor = true;
@@ -1085,7 +1081,7 @@ namespace PCComm
             this.btZapiszListe.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btZapiszListe.Location = new System.Drawing.Point(3, 156);
             this.btZapiszListe.Name = "btZapiszListe";
-            this.btZapiszListe.Size = new System.Drawing.Size(168, _colOdczytyHistTemp1);
+            this.btZapiszListe.Size = new System.Drawing.Size(168, 31);
             this.btZapiszListe.TabIndex = 1;
             this.btZapiszListe.Text = "Zapisz jako Nową";
             this.btZapiszListe.UseVisualStyleBackColor = true;
@@ -1153,7 +1149,7 @@ namespace PCComm
             // 
             this.ulica.FillWeight = 150F;
             this.ulica.HeaderText = "Ulica i nr bud.";
-            this.ulica.MaxInputLength = _colOdczytyMaxHumLastDay;
+            this.ulica.MaxInputLength = 30;
             this.ulica.Name = "ulica";
             this.ulica.ReadOnly = true;
             this.ulica.Width = 150;
@@ -1171,7 +1167,7 @@ namespace PCComm
             // 
             this.nazwisko.FillWeight = 130F;
             this.nazwisko.HeaderText = "Nazwisko";
-            this.nazwisko.MaxInputLength = _colOdczytyMaxHumLastDay;
+            this.nazwisko.MaxInputLength = 30;
             this.nazwisko.Name = "nazwisko";
             this.nazwisko.ReadOnly = true;
             this.nazwisko.Width = 130;
@@ -1180,7 +1176,7 @@ namespace PCComm
             // 
             this.imie.FillWeight = 120F;
             this.imie.HeaderText = "Imię";
-            this.imie.MaxInputLength = _colOdczytyAvgHumLastHour;
+            this.imie.MaxInputLength = 25;
             this.imie.Name = "imie";
             this.imie.ReadOnly = true;
             this.imie.Width = 120;
@@ -1188,7 +1184,7 @@ namespace PCComm
             // miasto
             // 
             this.miasto.HeaderText = "Miasto";
-            this.miasto.MaxInputLength = _colOdczytyMaxHumLastDay;
+            this.miasto.MaxInputLength = 30;
             this.miasto.Name = "miasto";
             this.miasto.ReadOnly = true;
             // 
@@ -1204,21 +1200,21 @@ namespace PCComm
             // dodajWodomierzToolStripMenuItem
             // 
             this.dodajWodomierzToolStripMenuItem.Name = "dodajWodomierzToolStripMenuItem";
-            this.dodajWodomierzToolStripMenuItem.Size = new System.Drawing.Size(169, _colOdczytyMinTempLastDay);
+            this.dodajWodomierzToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
             this.dodajWodomierzToolStripMenuItem.Text = "Dodaj wodomierz";
             this.dodajWodomierzToolStripMenuItem.Click += new System.EventHandler(this.dodajWodomierzToolStripMenuItem_Click);
             // 
             // edytujWodomierzToolStripMenuItem
             // 
             this.edytujWodomierzToolStripMenuItem.Name = "edytujWodomierzToolStripMenuItem";
-            this.edytujWodomierzToolStripMenuItem.Size = new System.Drawing.Size(169, _colOdczytyMinTempLastDay);
+            this.edytujWodomierzToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
             this.edytujWodomierzToolStripMenuItem.Text = "Edytuj wodomierz";
             this.edytujWodomierzToolStripMenuItem.Click += new System.EventHandler(this.edytujWodomierzToolStripMenuItem_Click);
             // 
             // usuńWodomierzToolStripMenuItem
             // 
             this.usuńWodomierzToolStripMenuItem.Name = "usuńWodomierzToolStripMenuItem";
-            this.usuńWodomierzToolStripMenuItem.Size = new System.Drawing.Size(169, _colOdczytyMinTempLastDay);
+            this.usuńWodomierzToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
             this.usuńWodomierzToolStripMenuItem.Text = "Usuń wodomierz";
             this.usuńWodomierzToolStripMenuItem.Click += new System.EventHandler(this.usuńWodomierzToolStripMenuItem_Click);
             // 
@@ -1241,7 +1237,7 @@ namespace PCComm
             this.panel78.Controls.Add(this.grNumerSeryjny);
             this.panel78.Controls.Add(this.grListaUstawien);
             this.panel78.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.panel78.Location = new System.Drawing.Point(4, _colOdczytyMinTempLastDay);
+            this.panel78.Location = new System.Drawing.Point(4, 22);
             this.panel78.Name = "panel78";
             this.panel78.Size = new System.Drawing.Size(997, 498);
             this.panel78.TabIndex = 3;

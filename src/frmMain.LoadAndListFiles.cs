@@ -361,8 +361,8 @@ namespace PCComm
 
             
             DataGridViewRow odczytyRow = this.gvOdczyty.RowTemplate;
-            odczytyRow.Height = _colOdczytyMinTempLastDay;
-            odczytyRow.MinimumHeight = _colOdczytyMinTempLastDay;
+            odczytyRow.Height = 22;
+            odczytyRow.MinimumHeight = 22;
             this.gvOdczyty.RowTemplate = odczytyRow;
             
             if (comm.wybranyJezyk == 0) { this.btUnlockReadings.Visible = false; }
@@ -717,25 +717,25 @@ namespace PCComm
 
         /// <summary>
         /// This shifts the buffer left by one and puts the new value at the end, so the buffer must
-        /// hold _colOdczytyAvgTempLastDay+1 elements.
+        /// hold 20 elements.
         /// </summary>
         private void DodajDoBufora(int wartosc)
         {
-            for (int i = 0; i < _colOdczytyAvgTempLastDay; i++)
+            for (int i = 0; i < 19; i++)
             {
                 narastanieBufora[i] = narastanieBufora[i + 1];
             }
-            narastanieBufora[_colOdczytyAvgTempLastDay] = wartosc;
+            narastanieBufora[19] = wartosc;
         }
 
         /// <summary>
-        /// Only the first _colOdczytyMinTempLastHour entries are compared, not the whole buffer.
+        /// Only the first 20 entries are compared, not the whole buffer.
         /// </summary>
         private bool WszystkieTakieSame()     
         {
             int minValue = narastanieBufora[0];
             Boolean sameValue = true;
-            for (int i = 1; i < _colOdczytyMinTempLastHour; i++)
+            for (int i = 1; i < 20; i++)
             {
                 if (narastanieBufora[i] != minValue) { sameValue = false; break; }
             }

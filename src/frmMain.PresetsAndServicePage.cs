@@ -363,7 +363,7 @@ namespace PCComm
                                     comm.listaOdczytow.Add(
                                           ArrWyrazy[0].ToString().PadRight(8) 
                                         + " | DA | 0C1300000000 | 0C13 00000000 | " 
-                                        + ArrWyrazy[2].ToString().PadRight(_colOdczytyAvgTempLastDay) 
+                                        + ArrWyrazy[2].ToString().PadRight(19) 
                                         + " | " 
                                         + ArrWyrazy[3]);
                                 }
@@ -411,7 +411,7 @@ namespace PCComm
                                     + " | 0C13 " 
                                     + LiniaPomoc.Substring(9, 8) 
                                     + " | 2010-11-02 10:10:10 | " 
-                                    + LiniaPomoc.Substring(_colOdczytyHistTemp8, LiniaPomoc.Length - _colOdczytyHistTemp8));
+                                    + LiniaPomoc.Substring(38, LiniaPomoc.Length - 38));
                             }
                         }
                     }
@@ -455,15 +455,15 @@ namespace PCComm
 
             // The eight characters at this offset are a whole number scaled down by 1000, e.g.
             // "00012345" gives 12.345 before the digit correction below.
-            double iValue = ((double)Convert.ToDouble(element.Substring(_colOdczytyHistTemp6, 8))) / 1000;
+            double iValue = ((double)Convert.ToDouble(element.Substring(36, 8))) / 1000;
 
             // An "F" in the correction digit skips every column after the meter number, so such
             // rows hold only the first field.
-            if (element.Substring(_colOdczytyHistTemp4, 1).CompareTo("F") != 0)
+            if (element.Substring(34, 1).CompareTo("F") != 0)
             {
                 // The correction digit picks the multiplier: 3 keeps the value, 4 gives ×10, 5
                 // gives ×100 and any other digit ×1000, e.g. 12.345 with 5 becomes 1234.5.
-                int iValueCorrector = Convert.ToInt16(element.Substring(_colOdczytyHistTemp4, 1));
+                int iValueCorrector = Convert.ToInt16(element.Substring(34, 1));
                 switch (iValueCorrector)
                 {
                     case 3: //Pozostaje bez zmian
@@ -482,14 +482,14 @@ namespace PCComm
                 elementout.Append(separator + iValue.ToString());
 
                 //Pomiar wilgotności WHT-C (ostatni miesiąc)
-                elementout.Append(separator + element.Substring(_colOdczytyHistHum5, _colOdczytyAvgTempLastDay));
+                elementout.Append(separator + element.Substring(47, 19));
 
                 // From character 69 onward the line holds the status and payload hex, which the
                 // offsets below index into.
                 String odczytStatus = element.Substring(69, element.Length - 69);
                 // The first status byte is two hex characters, and its top six bits are the flags
                 // read next.
-                byte statusByte = Convert.ToByte(odczytStatus.Substring(_colOdczytyCurrentHum, 2), 16);
+                byte statusByte = Convert.ToByte(odczytStatus.Substring(24, 2), 16);
                 //Status
 
                 byte iFlagA = 0;
@@ -564,7 +564,7 @@ namespace PCComm
 
                 // The second status byte says which optional blocks follow in the payload; its low
                 // five bits are read here.
-                byte statusByte2 = Convert.ToByte(odczytStatus.Substring(_colOdczytyHistHum2, 2), 16);
+                byte statusByte2 = Convert.ToByte(odczytStatus.Substring(44, 2), 16);
 
                 byte flaga_Model = (byte)((0x01 & statusByte2) / 1);
                 byte flaga_Interval = (byte)((0x02 & statusByte2) / 2);
@@ -575,7 +575,7 @@ namespace PCComm
                 // The payload is consumed from the front in a fixed order (model, interval,
                 // consumption, RTME date), so a block is only located correctly when every earlier
                 // block has been cut off.
-                byte[] odczytModel = comm.HexToByte(odczytStatus.Substring(_colOdczytyHistHum4, odczytStatus.Length - _colOdczytyHistHum4));
+                byte[] odczytModel = comm.HexToByte(odczytStatus.Substring(46, odczytStatus.Length - 46));
 
                 #region Model
 
@@ -694,7 +694,7 @@ namespace PCComm
 
                 // Consumption is read only when the time flag is set and the payload is long
                 // enough for the block that is announced.
-                if ((flaga_RTME == 1) && (odczytModel.Length > _colOdczytyHistTemp6))
+                if ((flaga_RTME == 1) && (odczytModel.Length > 36))
                     ShouldProceedCC = true;
 
                 if ((flaga_TotalConsumption == 1) && (odczytModel.Length > 6))
@@ -837,21 +837,21 @@ namespace PCComm
                     elementout.Append(separator + historiaNaString(subArray(odczytModel, 12, 3), iValueCorrector));
                     elementout.Append(separator + historiaNaString(subArray(odczytModel, 15, 3), iValueCorrector));
                     //Ostatnia godzina
-                    elementout.Append(separator + historiaNaString(subArray(odczytModel, _colOdczytyAvgTempLastHour, 3), iValueCorrector));
+                    elementout.Append(separator + historiaNaString(subArray(odczytModel, 18, 3), iValueCorrector));
                     //Max godzina
-                    elementout.Append(separator + historiaNaString(subArray(odczytModel, _colOdczytyMaxTempLastHour, 3), iValueCorrector));
+                    elementout.Append(separator + historiaNaString(subArray(odczytModel, 21, 3), iValueCorrector));
 
                     //WHT-C CW09
                     //Aktualna
-                    elementout.Append(separator + historiaNaString(subArray(odczytModel, _colOdczytyCurrentHum, 3), iValueCorrector));
+                    elementout.Append(separator + historiaNaString(subArray(odczytModel, 24, 3), iValueCorrector));
                     //Min godzina
-                    elementout.Append(separator + historiaNaString(subArray(odczytModel, _colOdczytyMinHumLastHour, 3), iValueCorrector));
+                    elementout.Append(separator + historiaNaString(subArray(odczytModel, 27, 3), iValueCorrector));
                     //Max dzień
-                    elementout.Append(separator + historiaNaString(subArray(odczytModel, _colOdczytyMaxHumLastDay, 3), iValueCorrector));
+                    elementout.Append(separator + historiaNaString(subArray(odczytModel, 30, 3), iValueCorrector));
 
                     //Sensor CW09
                     //Ostatnia godzina
-                    elementout.Append(separator + historiaNaString(subArray(odczytModel, _colOdczytyHistTemp3, 3), iValueCorrector));
+                    elementout.Append(separator + historiaNaString(subArray(odczytModel, 33, 3), iValueCorrector));
                     //Ostatni dzień
                     elementout.Append(separator + historiaNaString(subArray(odczytModel, 0, 3), iValueCorrector));
                 }

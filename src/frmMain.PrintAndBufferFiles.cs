@@ -206,8 +206,8 @@ namespace PCComm
 			if (this.panelWydruk.Width == 355)
 			{
 				this.btRozwin.Text = "<";
-				this.panelWydruk.Width = this._colOdczytyMinTempLastDay;
-				this.panelWydruk.Left = this.gvOdczyty.Width - this._colOdczytyHistTemp10;
+				this.panelWydruk.Width = 22;
+				this.panelWydruk.Left = this.gvOdczyty.Width - 40;
 				return;
 			}
 			this.btRozwin.Text = ">";
@@ -325,8 +325,8 @@ namespace PCComm
 								// each byte takes two characters. The fixed part is added to that.
 								// For example, "1A" gives 26 * 2 = 52 characters, plus the fixed
 								// part. A line shorter than the total is dropped.
-								int expectedLength = Convert.ToByte(line.Substring(this._colOdczytyHistTemp3, 2), 16) * 2;
-								expectedLength += this._colOdczytyHistTemp5;
+								int expectedLength = Convert.ToByte(line.Substring(33, 2), 16) * 2;
+								expectedLength += 35;
 								if (line.Length < expectedLength)
 								{
 									valid = false;
@@ -816,38 +816,38 @@ namespace PCComm
 								fields[14],
 								fields[15],
 								fields[16],
-								fields[this._colOdczytyCurrentTemp],
-								fields[this._colOdczytyAvgTempLastHour],
-								fields[this._colOdczytyAvgTempLastDay],
-								fields[this._colOdczytyMinTempLastHour],
-								fields[this._colOdczytyMaxTempLastHour],
-								fields[this._colOdczytyMinTempLastDay],
-								fields[this._colOdczytyMaxTempLastDay],
-								fields[this._colOdczytyCurrentHum],
-								fields[this._colOdczytyAvgHumLastHour],
-								fields[this._colOdczytyAvgHumLastHour],
-								fields[this._colOdczytyAvgHumLastDay],
-								fields[this._colOdczytyAvgHumLastDay],
-								fields[this._colOdczytyMinHumLastHour],
-								fields[this._colOdczytyMinHumLastHour],
-								fields[this._colOdczytyMaxHumLastHour],
-								fields[this._colOdczytyMaxHumLastHour],
-								fields[this._colOdczytyMinHumLastDay],
-								fields[this._colOdczytyMinHumLastDay],
-								fields[this._colOdczytyMaxHumLastDay],
-								fields[this._colOdczytyMaxHumLastDay],
-								fields[this._colOdczytyHistTemp1],
-								fields[this._colOdczytyHistTemp1],
-								fields[this._colOdczytyHistTemp2],
-								fields[this._colOdczytyHistTemp2],
-								fields[this._colOdczytyHistTemp3],
-								fields[this._colOdczytyHistTemp3],
-								fields[this._colOdczytyHistTemp4],
-								fields[this._colOdczytyHistTemp4],
-								fields[this._colOdczytyHistTemp5],
-								fields[this._colOdczytyHistTemp5],
-								fields[this._colOdczytyHistTemp6],
-								fields[this._colOdczytyHistTemp6]
+								fields[17],
+								fields[18],
+								fields[19],
+								fields[20],
+								fields[21],
+								fields[22],
+								fields[23],
+								fields[24],
+								fields[25],
+								fields[25],
+								fields[26],
+								fields[26],
+								fields[27],
+								fields[27],
+								fields[28],
+								fields[28],
+								fields[29],
+								fields[29],
+								fields[30],
+								fields[30],
+								fields[31],
+								fields[31],
+								fields[32],
+								fields[32],
+								fields[33],
+								fields[33],
+								fields[34],
+								fields[34],
+								fields[35],
+								fields[35],
+								fields[36],
+								fields[36]
 							});
 						}
 					}

@@ -139,8 +139,8 @@ namespace PCComm
             }
             else //dwucyfrowy
             {
-                dzienBCD = Convert.ToByte(dzien[1] - _colOdczytyHistHum6);
-                dzienBCD += (byte)(Convert.ToByte(dzien[0] - _colOdczytyHistHum6) * 16);
+                dzienBCD = Convert.ToByte(dzien[1] - '0');
+                dzienBCD += (byte)(Convert.ToByte(dzien[0] - '0') * 16);
             }
 
             //dzien tygodnia
@@ -155,15 +155,15 @@ namespace PCComm
             }
             else //dwucyfrowy
             {
-                miesiacBCD = Convert.ToByte(dzien[1] - _colOdczytyHistHum6);
-                miesiacBCD += (byte)(Convert.ToByte(dzien[0] - _colOdczytyHistHum6) * 16);
+                miesiacBCD = Convert.ToByte(dzien[1] - '0');
+                miesiacBCD += (byte)(Convert.ToByte(dzien[0] - '0') * 16);
             }
 
             //rok
             dzien = dzis.Year.ToString();
             rokBCD = 0;
-            rokBCD = Convert.ToByte(dzien[3] - _colOdczytyHistHum6);
-            rokBCD += (byte)(Convert.ToByte(dzien[2] - _colOdczytyHistHum6) * 16);
+            rokBCD = Convert.ToByte(dzien[3] - '0');
+            rokBCD += (byte)(Convert.ToByte(dzien[2] - '0') * 16);
 
             //godzina
             dzien = dzis.Hour.ToString();
@@ -174,8 +174,8 @@ namespace PCComm
             }
             else //dwucyfrowy
             {
-                godzinaBCD = Convert.ToByte(dzien[1] - _colOdczytyHistHum6);
-                godzinaBCD += (byte)(Convert.ToByte(dzien[0] - _colOdczytyHistHum6) * 16);
+                godzinaBCD = Convert.ToByte(dzien[1] - '0');
+                godzinaBCD += (byte)(Convert.ToByte(dzien[0] - '0') * 16);
             }
 
             //minuta
@@ -187,8 +187,8 @@ namespace PCComm
             }
             else //dwucyfrowy
             {
-                minutaBCD = Convert.ToByte(dzien[1] - _colOdczytyHistHum6);
-                minutaBCD += (byte)(Convert.ToByte(dzien[0] - _colOdczytyHistHum6) * 16);
+                minutaBCD = Convert.ToByte(dzien[1] - '0');
+                minutaBCD += (byte)(Convert.ToByte(dzien[0] - '0') * 16);
             }
 
 
@@ -201,8 +201,8 @@ namespace PCComm
             }
             else //dwucyfrowy
             {
-                sekundaBCD = Convert.ToByte(sekunda[1] - _colOdczytyHistHum6);
-                sekundaBCD += (byte)(Convert.ToByte(sekunda[0] - _colOdczytyHistHum6) * 16);
+                sekundaBCD = Convert.ToByte(sekunda[1] - '0');
+                sekundaBCD += (byte)(Convert.ToByte(sekunda[0] - '0') * 16);
             }
 
             dataBCD[0] = dzienBCD;
@@ -229,19 +229,19 @@ namespace PCComm
             }
 
             byte num_0 = 0;
-            num_0 = Convert.ToByte(serial[1] - _colOdczytyHistHum6);
-            num_0 += (byte)(Convert.ToByte(serial[0] - _colOdczytyHistHum6) * 16);
+            num_0 = Convert.ToByte(serial[1] - '0');
+            num_0 += (byte)(Convert.ToByte(serial[0] - '0') * 16);
 
             byte num_1 = 0;
-            num_1 = Convert.ToByte(serial[3] - _colOdczytyHistHum6);
-            num_1 += (byte)(Convert.ToByte(serial[2] - _colOdczytyHistHum6) * 16);
+            num_1 = Convert.ToByte(serial[3] - '0');
+            num_1 += (byte)(Convert.ToByte(serial[2] - '0') * 16);
             byte num_2 = 0;
-            num_2 = Convert.ToByte(serial[5] - _colOdczytyHistHum6);
-            num_2 += (byte)(Convert.ToByte(serial[4] - _colOdczytyHistHum6) * 16);
+            num_2 = Convert.ToByte(serial[5] - '0');
+            num_2 += (byte)(Convert.ToByte(serial[4] - '0') * 16);
 
             byte num_3 = 0;
-            num_3 = Convert.ToByte(serial[7] - _colOdczytyHistHum6);
-            num_3 += (byte)(Convert.ToByte(serial[6] - _colOdczytyHistHum6) * 16);
+            num_3 = Convert.ToByte(serial[7] - '0');
+            num_3 += (byte)(Convert.ToByte(serial[6] - '0') * 16);
 
             numerBCD[0] = num_3;
             numerBCD[1] = num_2;
@@ -313,7 +313,7 @@ namespace PCComm
             comm.pakietProgramowania[13] = conf4()[1];
             comm.pakietProgramowania[14] = conf4()[0];
             comm.pakietProgramowania[15] = conf5();
-            comm.pakietProgramowania[_colOdczytyHistTemp2] = conf7();
+            comm.pakietProgramowania[32] = conf7();
         }
 
         private void timerWczytajProgramowanie_Tick(object sender, EventArgs e)

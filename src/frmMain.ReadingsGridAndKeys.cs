@@ -1059,9 +1059,9 @@ namespace PCComm
                     for (int i = 0; i < gvLista.RowCount; i++)
                     {
                         string radio = "";
-                        if (gvLista[1, i].Value != null)
-                            radio = gvLista[1, i].Value.ToString();
-                        // Only column 1 values of exactly 8 characters are written, and nothing is
+                        if (gvLista[colZarzadzanieRadioNR, i].Value != null)
+                            radio = gvLista[colZarzadzanieRadioNR, i].Value.ToString();
+                        // Only radio numbers of exactly 8 characters are written, and nothing is
                         // written when there are none.
                         if (radio.Length == 8)
                             drs.Add(radio);

@@ -810,8 +810,8 @@ namespace PCComm
 
 
         /// <summary>
-        /// Builds configuration byte 1. Encryption is bit 7, selected months bit 6 and history bit
-        /// 4. The hour range adds the value of _colOdczytyHistTemp2.
+        /// Builds configuration byte 1. Encryption is bit 7, selected months bit 6, the hour range
+        /// bit 5 and history bit 4.
         /// </summary>
         public byte conf1()
         {
@@ -821,7 +821,7 @@ namespace PCComm
             if (chWybraneMiesiace.Checked == true)
                 wartosc =(byte)(wartosc + 64);
             if (chZakresGodzin.Checked == true)
-                wartosc = (byte)(wartosc + _colOdczytyHistTemp2);
+                wartosc = (byte)(wartosc + 32);
             if(chHistoriaWskazan.Checked == true)
                  wartosc =(byte)(wartosc + 16);
 
@@ -830,8 +830,7 @@ namespace PCComm
 
         /// <summary>
         /// Builds the two month bytes. Byte 0 holds December to September in bits 3 to 0. Byte 1
-        /// holds August in bit 7 down to January in bit 0, except that June adds
-        /// _colOdczytyHistTemp2. Only January and December gives {8, 1}.
+        /// holds August in bit 7 down to January in bit 0. Only January and December gives {8, 1}.
         /// </summary>
         public byte[] conf2()
         {
@@ -850,7 +849,7 @@ namespace PCComm
             if (chLipiec.Checked == true)
                 wartosc[1] = (byte)(wartosc[1] + 64);
             if (chCzerwiec.Checked == true)
-                wartosc[1] =(byte)(wartosc[1] + _colOdczytyHistTemp2);
+                wartosc[1] =(byte)(wartosc[1] + 32);
             if(chMaj.Checked == true)
                 wartosc[1] = (byte)(wartosc[1] + 16);
             if (chKwiecien.Checked == true)
@@ -906,9 +905,8 @@ namespace PCComm
         }
 
         /// <summary>
-        /// Builds the day-of-week byte. Sunday is bit 0, Monday bit 1 up to Thursday bit 4, and
-        /// Saturday bit 6. Friday adds _colOdczytyHistTemp2, and bit 7 is never set here. Monday
-        /// plus Sunday gives 3.
+        /// Builds the day-of-week byte. Sunday is bit 0, Monday bit 1 up to Saturday bit 6, and bit
+        /// 7 is never set here. Monday plus Sunday gives 3.
         /// </summary>
         public byte conf5()
         {
@@ -924,7 +922,7 @@ namespace PCComm
             if (chCzwartek.Checked == true)
                 wartosc = (byte)(wartosc + 16);
             if (chPiatek.Checked == true)
-                wartosc = (byte)(wartosc +_colOdczytyHistTemp2);
+                wartosc = (byte)(wartosc + 32);
             if (chSobota.Checked == true)
                 wartosc = (byte)(wartosc + 64);
       
