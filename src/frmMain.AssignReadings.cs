@@ -1,10 +1,6 @@
 using System;
 using System.Collections;
 using System.Management;
-#pragma warning disable CS0612
-#pragma warning disable CS0618
-#pragma warning disable CS0108
-#pragma warning disable CS0183
 using System.Runtime;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;

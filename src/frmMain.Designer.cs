@@ -1097,7 +1097,7 @@ namespace PCComm
             this.btUsunWybranaKonfiguracje.TabStop = false;
             this.btUsunWybranaKonfiguracje.Text = "X";
             this.btUsunWybranaKonfiguracje.UseVisualStyleBackColor = true;
-            this.btUsunWybranaKonfiguracje.Click += new System.EventHandler(this.button4_Click_3);
+            this.btUsunWybranaKonfiguracje.Click += new System.EventHandler(this.btUsunWybranaKonfiguracje_Click);
             // 
             // labNazwaNowychUstawien
             // 
@@ -2956,7 +2956,7 @@ namespace PCComm
             // timerSprawdzaniePortu
             // 
             this.timerSprawdzaniePortu.Interval = 1500;
-            this.timerSprawdzaniePortu.Tick += new System.EventHandler(this.timer2_Tick);
+            this.timerSprawdzaniePortu.Tick += new System.EventHandler(this.timerSprawdzaniePortu_Tick);
             // 
             // timerZrzutBufora
             // 
@@ -3027,8 +3027,8 @@ namespace PCComm
             this.btIDup.Click += new System.EventHandler(this.btIDup_Click);
             this.btIDdown.Click += new System.EventHandler(this.btIDdown_Click);
             this.btWybierzFolderLogow.Click += new System.EventHandler(this.btWybierzFolderLogow_Click);
-            this.btWczytajListeDoOdczytow.Click += new System.EventHandler(this.button4_Click_4);
-            this.btImportujListeDoOdczytow.Click += new System.EventHandler(this.button4_Click_5);
+            this.btWczytajListeDoOdczytow.Click += new System.EventHandler(this.btWczytajListeDoOdczytow_Click);
+            this.btImportujListeDoOdczytow.Click += new System.EventHandler(this.btImportujListeDoOdczytow_Click);
             this.btZapiszUstawienia.Click += new System.EventHandler(this.btZapiszUstawienia_Click_1);
             this.btUnlockReadings.Click += new System.EventHandler(this.btUnlockReadings_Click_1);
             this.lbExportAll.DoubleClick += new System.EventHandler(this.lbExportAll_DoubleClick);
@@ -3057,7 +3057,7 @@ namespace PCComm
             this.tbKeyAES.TextChanged += new System.EventHandler(this.tbKeyAES_TextChanged);
             this.tbOdblokowanieDev.TextChanged += new System.EventHandler(this.tbOdblokowanieDev_TextChanged);
             this.tbSeparator.Leave += new System.EventHandler(this.tbSeparator_Leave);
-            this.nudWielkoscBufora.ValueChanged += new System.EventHandler(this.numericUpDown1_ValueChanged);
+            this.nudWielkoscBufora.ValueChanged += new System.EventHandler(this.nudWielkoscBufora_ValueChanged);
             this.tabOdczyt.Leave += new System.EventHandler(this.panelOdczyt_Leave);
             // 
             // frmMain

@@ -485,7 +485,7 @@ namespace PCComm
                                     // A mapped index beyond the fields on a short line throws
                                     // IndexOutOfRangeException, which aborts the whole preview
                                     // through the catch. Rows added up to that point remain.
-                                    nrRadia = values[(Byte)Convert.ToByte(cbKolumnaRadioNr.Text.Substring(0, 2))];
+                                    nrRadia = values[Convert.ToByte(cbKolumnaRadioNr.Text.Substring(0, 2))];
                                     if (nrRadia.Length < 8)
                                     {
                                         // Radio numbers are left-padded with zeros to eight
@@ -498,39 +498,39 @@ namespace PCComm
                                 string ulica = "";
                                 if (cbKolumnaUlica.Text != "-")
                                 {
-                                    ulica = values[(Byte)Convert.ToByte(cbKolumnaUlica.Text.Substring(0, 2))];
+                                    ulica = values[Convert.ToByte(cbKolumnaUlica.Text.Substring(0, 2))];
                                 }
 
                                 string nr = "";
                                 if (cbKolumnaNr.Text != "-")
                                 {
-                                    nr = values[(Byte)Convert.ToByte(cbKolumnaNr.Text.Substring(0, 2))];
+                                    nr = values[Convert.ToByte(cbKolumnaNr.Text.Substring(0, 2))];
                                 }
 
                                 string nazwisko = "";
                                 if (cbKolumnaNazwisko.Text != "-")
                                 {
-                                    nazwisko = values[(Byte)Convert.ToByte(cbKolumnaNazwisko.Text.Substring(0, 2))];
+                                    nazwisko = values[Convert.ToByte(cbKolumnaNazwisko.Text.Substring(0, 2))];
                                 }
 
 
                                 string imie = "";
                                 if (cbKolumnaImie.Text != "-")
                                 {
-                                    imie = values[(Byte)Convert.ToByte(cbKolumnaImie.Text.Substring(0, 2))];
+                                    imie = values[Convert.ToByte(cbKolumnaImie.Text.Substring(0, 2))];
                                 }
 
 
                                 string miasto = "";
                                 if (cbKolumnaMiasto.Text != "-")
                                 {
-                                    miasto = values[(Byte)Convert.ToByte(cbKolumnaMiasto.Text.Substring(0, 2))];
+                                    miasto = values[Convert.ToByte(cbKolumnaMiasto.Text.Substring(0, 2))];
                                 }
 
                                 string id = "";
                                 if (cbKolumnaID.Text != "-")
                                 {
-                                    id = values[(Byte)Convert.ToByte(cbKolumnaID.Text.Substring(0, 2))];
+                                    id = values[Convert.ToByte(cbKolumnaID.Text.Substring(0, 2))];
                                 }
 
 

@@ -377,7 +377,7 @@ namespace PCComm
             this.btAutoWidth.TabIndex = 33;
             this.btAutoWidth.Text = "A";
             this.btAutoWidth.UseVisualStyleBackColor = true;
-            this.btAutoWidth.Click += new System.EventHandler(this.button4_Click_6);
+            this.btAutoWidth.Click += new System.EventHandler(this.btAutoWidth_Click);
             // 
             // btPrzywrocKonfiguracjeSzerokosciKolumn
             // 
@@ -672,7 +672,7 @@ namespace PCComm
             this.btSzukaj.TabIndex = 26;
             this.btSzukaj.Text = "Szukaj";
             this.btSzukaj.UseVisualStyleBackColor = true;
-            this.btSzukaj.Click += new System.EventHandler(this.bt_Click);
+            this.btSzukaj.Click += new System.EventHandler(this.btSzukaj_Click);
             // 
             // btCzyscSpozaListy
             // 
@@ -1120,7 +1120,7 @@ namespace PCComm
             this.gvLista.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.gvLista.Size = new System.Drawing.Size(807, 467);
             this.gvLista.TabIndex = 0;
-            this.gvLista.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);
+            this.gvLista.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvLista_CellContentClick);
             this.gvLista.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvLista_CellDoubleClick);
             this.gvLista.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvLista_CellValueChanged);
             this.gvLista.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.gvLista_ColumnHeaderMouseClick);

@@ -442,7 +442,7 @@ namespace PCComm
             this.btClosePort.Enabled = false;
         }
 
-        private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void gvLista_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
         }
@@ -696,10 +696,10 @@ namespace PCComm
         {
             if ((historia[2] == 0xFF) && (historia[1] == 0xFF) && (historia[0] == 0xFF)) { return null; }
             double wynik = 0;
-            if (typ == 3) { wynik = (double)((double)((double)(((double)historia[0] + (double)(historia[1] * 256) + (double)(historia[2] * 65536)))) / (double)100); }
-            else if (typ == 4) { wynik = (double)((double)((double)(((double)historia[0] + (double)(historia[1] * 256) + (double)(historia[2] * 65536)))) / (double)10); }
-            else if (typ == 5) { wynik = (double)((double)((double)historia[0] + (double)(historia[1] * 256) + (double)(historia[2] * 65536))); }
-            else { wynik = (double)((double)((double)(((double)historia[0] + (double)(historia[1] * 256) + (double)(historia[2] * 65536)))) * (double)10); }
+            if (typ == 3) { wynik = (historia[0] + historia[1] * 256 + historia[2] * 65536) / 100.0; }
+            else if (typ == 4) { wynik = (historia[0] + historia[1] * 256 + historia[2] * 65536) / 10.0; }
+            else if (typ == 5) { wynik = historia[0] + historia[1] * 256 + historia[2] * 65536; }
+            else { wynik = (historia[0] + historia[1] * 256 + historia[2] * 65536) * 10.0; }
             return wynik.ToString();
         }
         /// <summary>

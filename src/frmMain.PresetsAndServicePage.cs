@@ -212,7 +212,7 @@ namespace PCComm
             e.KeyChar = Convert.ToChar(0);
         }
 
-        private void button4_Click_3(object sender, EventArgs e)
+        private void btUsunWybranaKonfiguracje_Click(object sender, EventArgs e)
         {
 			if (lbListaKonfiguracji.SelectedIndex > -1 &&
 				lbListaKonfiguracji.SelectedItem.ToString() != "")
@@ -243,7 +243,7 @@ namespace PCComm
             cbListaKonfiguracji_Click(sender, e);
         }
 
-        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        private void nudWielkoscBufora_ValueChanged(object sender, EventArgs e)
         {
             // The buffer size is passed to comm as soon as the control changes.
             comm.rozmiarBufora = Convert.ToInt16(nudWielkoscBufora.Value);
@@ -298,7 +298,7 @@ namespace PCComm
             OpenFileImport.InitialDirectory = @"C:/";
 
             // Files are decoded with code page 1250 in both formats.
-            Encoding ascii = Encoding.GetEncoding(1250);
+            Encoding kodowanie = Encoding.GetEncoding(1250);
 
             if (OpenFileImport.ShowDialog() == DialogResult.OK)
             {
@@ -328,7 +328,7 @@ namespace PCComm
                             byte[] dane = File.ReadAllBytes(FilenameImport);
                             // Lines may end in CRLF or in LF alone, and the last one in neither:
                             // every line is given a CRLF.
-                            String czyt = ascii.GetString(dane).Replace("\r\n", "\n").Replace("\n", "\r\n") + "\r\n";
+                            String czyt = kodowanie.GetString(dane).Replace("\r\n", "\n").Replace("\n", "\r\n") + "\r\n";
 
                             int IIndex = 0;
                             String[] ArrWyrazy;
@@ -381,7 +381,7 @@ namespace PCComm
                     {
                         byte[] dane = File.ReadAllBytes(FilenameImport);
                         // As in CSV files, every line is given a CRLF.
-                        String czyt = ascii.GetString(dane).Replace("\r\n", "\n").Replace("\n", "\r\n") + "\r\n";
+                        String czyt = kodowanie.GetString(dane).Replace("\r\n", "\n").Replace("\n", "\r\n") + "\r\n";
 
                         int IIndex = 0;
                         while (czyt.Length != 0)
@@ -455,7 +455,7 @@ namespace PCComm
 
             // The eight characters at this offset are a whole number scaled down by 1000, e.g.
             // "00012345" gives 12.345 before the digit correction below.
-            double iValue = ((double)Convert.ToDouble(element.Substring(36, 8))) / 1000;
+            double iValue = Convert.ToDouble(element.Substring(36, 8)) / 1000;
 
             // An "F" in the correction digit skips every column after the meter number, so such
             // rows hold only the first field.
@@ -712,7 +712,7 @@ namespace PCComm
                     // The ignore-reverse option leaves this column and the month list empty.
                     if (chIgnorujWsteczny.Checked == false)
                     {
-                        double iWartoscZuzyciaCorrected = (double)iWartoscZuzycia / 1000;
+                        double iWartoscZuzyciaCorrected = iWartoscZuzycia / 1000;
 
                         // This switch maps digit 6 to ×1000 and lets other unlisted digits through
                         // unchanged, unlike the switch above that multiplies any other digit by
@@ -920,7 +920,7 @@ namespace PCComm
             ustawProgramDlaUzytkownika();
         }
 
-        private void bt_Click(object sender, EventArgs e)
+        private void btSzukaj_Click(object sender, EventArgs e)
         {
             formWyszukiwanie formwysz = new formWyszukiwanie(this, gvOdczyty);
             formwysz.ShowDialog();
@@ -947,7 +947,7 @@ namespace PCComm
         /// </summary>
         public Char walidacjaZnakuDoHasla(Char znak, Int32 dlugoscHasla)
         {
-            if (znak != 8 && ((znak < (Char)65 || znak > (Char)90) && (znak < (Char)97 || znak > (Char)122) && (znak < (Char)48 || znak > (Char)57) || dlugoscHasla >= 16))
+            if (znak != 8 && ((znak < 'A' || znak > 'Z') && (znak < 'a' || znak > 'z') && (znak < '0' || znak > '9') || dlugoscHasla >= 16))
                 znak = (Char)7;
 
             return znak;
@@ -972,7 +972,7 @@ namespace PCComm
             return znak;
         }
 
-        private void button4_Click_4(object sender, EventArgs e)
+        private void btWczytajListeDoOdczytow_Click(object sender, EventArgs e)
         {
             btOtworzListe_Click(sender, e);
             btWczytaj_Click(sender, e);
@@ -1136,7 +1136,7 @@ namespace PCComm
 
 
 
-        private void button4_Click_5(object sender, EventArgs e)
+        private void btImportujListeDoOdczytow_Click(object sender, EventArgs e)
         {
             btOtworzPlikDoImportu_Click(sender, e);
             

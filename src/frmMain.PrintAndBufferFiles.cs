@@ -169,7 +169,7 @@ namespace PCComm
 			{
 				e.Graphics.FillRectangle(Brushes.LightGray, new Rectangle(left + offsetX, top, this.gvLista.Columns[column].Width, this.gvLista.Rows[0].Height));
 				e.Graphics.DrawRectangle(Pens.Black, left + offsetX, top, this.gvLista.Columns[column].Width, this.gvLista.Rows[0].Height);
-				e.Graphics.DrawString(this.gvLista.Columns[column].HeaderText, font, Brushes.Black, new RectangleF((float)(left + offsetX), (float)top, (float)this.gvLista.Columns[column].Width, (float)this.gvLista.Rows[0].Height), format);
+				e.Graphics.DrawString(this.gvLista.Columns[column].HeaderText, font, Brushes.Black, new RectangleF(left + offsetX, top, this.gvLista.Columns[column].Width, this.gvLista.Rows[0].Height), format);
 				offsetX += this.gvLista.Columns[column].Width;
 			}
 			rowTop = top + this.gvLista.Rows[0].Height;
@@ -191,7 +191,7 @@ namespace PCComm
 				{
 					e.Graphics.DrawRectangle(Pens.Black, left + offsetX, rowTop, this.gvLista.Columns[column].Width, this.gvLista.Rows[this.i].Height);
 					string cellText = (this.gvLista.Rows[this.i].Cells[column].Value != null) ? this.gvLista.Rows[this.i].Cells[column].Value.ToString() : "";
-					e.Graphics.DrawString(cellText, cellFont, Brushes.Black, new RectangleF((float)(left + offsetX), (float)rowTop, (float)this.gvLista.Columns[column].Width, (float)this.gvLista.Rows[this.i].Height), format);
+					e.Graphics.DrawString(cellText, cellFont, Brushes.Black, new RectangleF(left + offsetX, rowTop, this.gvLista.Columns[column].Width, this.gvLista.Rows[this.i].Height), format);
 					offsetX += this.gvLista.Columns[column].Width;
 				}
 				this.i++;
@@ -233,7 +233,7 @@ namespace PCComm
 						{
 							break;
 						}
-						if (!(line == ""))
+						if (line != "")
 						{
 							arrayList.Add(line);
 						}
@@ -310,7 +310,7 @@ namespace PCComm
 						{
 							break;
 						}
-						if (!(line == ""))
+						if (line != "")
 						{
 							bool valid = true;
 							// Lines shorter than 71 characters are dropped before the length field
@@ -887,22 +887,8 @@ namespace PCComm
 				saveFileDialog.AddExtension = true;
 				saveFileDialog.RestoreDirectory = true;
 				saveFileDialog.Title = this.ed("langGdzieZapisacOdczyty");
-				saveFileDialog.FileName = string.Concat(new object[]
-				{
-					"VELVIMEX-Software ",
-					DateTime.Now.Year,
-					"_",
-					DateTime.Now.Month.ToString("D2"),
-					"_",
-					DateTime.Now.Day.ToString("D2"),
-					" ",
-					DateTime.Now.Hour.ToString("D2"),
-					"_",
-					DateTime.Now.Minute.ToString("D2"),
-					"_",
-					DateTime.Now.Second.ToString("D2"),
-					".raw"
-				});
+				saveFileDialog.FileName = "VELVIMEX-Software " + DateTime.Now.Year + "_" + DateTime.Now.Month.ToString("D2") + "_" + DateTime.Now.Day.ToString("D2")
+					+ " " + DateTime.Now.Hour.ToString("D2") + "_" + DateTime.Now.Minute.ToString("D2") + "_" + DateTime.Now.Second.ToString("D2") + ".raw";
 				if (saveFileDialog.ShowDialog() == DialogResult.OK)
 				{
 					this.comm.OdczytZapisBufora = true;

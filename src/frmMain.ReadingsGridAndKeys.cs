@@ -142,7 +142,7 @@ namespace PCComm
             }
         }
 
-        private void timer2_Tick(object sender, EventArgs e)
+        private void timerSprawdzaniePortu_Tick(object sender, EventArgs e)
         {
             if (comm.PortIsClosed() == false)
             {
@@ -192,7 +192,7 @@ namespace PCComm
             btZapiszWlasnyFormatOdczytow.UseVisualStyleBackColor=true;
         }
 
-        private void button4_Click_6(object sender, EventArgs e)
+        private void btAutoWidth_Click(object sender, EventArgs e)
         {
             btAutoWidth.BackColor = Color.Red;
             // Refresh paints the red before the resize blocks the UI thread. The resize calls that
@@ -308,9 +308,9 @@ namespace PCComm
             // toggle. The key must already exist, because OpenSubKey returns null otherwise.
             if (UruchomienieProgramu == false)
             {
-                RegistryKey key999 = Registry.CurrentUser.OpenSubKey(kluczRejestru, true);
-                key999.SetValue("outlistedVisible", (SpozaListyUkryte == true) ? "0" : "1");
-                key999.Close();
+                RegistryKey klucz = Registry.CurrentUser.OpenSubKey(kluczRejestru, true);
+                klucz.SetValue("outlistedVisible", (SpozaListyUkryte == true) ? "0" : "1");
+                klucz.Close();
             }
         }
 
@@ -1024,16 +1024,16 @@ namespace PCComm
 
         private void btDodajKluczeZPliku_Click(object sender, EventArgs e)
         {
-            OpenFileDialog saveFileDialog1 = new OpenFileDialog();
-            saveFileDialog1.DefaultExt = ".keys";
-            saveFileDialog1.Filter = "keys (*.keys)|*.keys|All files (*.*)|*.*";
-            saveFileDialog1.AddExtension = true;
-            saveFileDialog1.RestoreDirectory = true;
-            saveFileDialog1.Title = "";
-            saveFileDialog1.InitialDirectory = @"C:/";
-            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            openFileDialog1.DefaultExt = ".keys";
+            openFileDialog1.Filter = "keys (*.keys)|*.keys|All files (*.*)|*.*";
+            openFileDialog1.AddExtension = true;
+            openFileDialog1.RestoreDirectory = true;
+            openFileDialog1.Title = "";
+            openFileDialog1.InitialDirectory = @"C:/";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                comm.doczytajPlikKluczy(saveFileDialog1.FileName);
+                comm.doczytajPlikKluczy(openFileDialog1.FileName);
              }
         }
 

@@ -20,7 +20,7 @@ namespace PCComm
         /// </summary>
         private void btWczytaj_Click(object sender, EventArgs e)
         {
-            bool flag = this.chPauzaPrzypisan.Checked;
+            bool poprzedniaPauza = this.chPauzaPrzypisan.Checked;
             this.chPauzaPrzypisan.Checked = true;
             this.OdlaczDane();
             this.btCzyscSpozaListy_Click(sender, e);
@@ -36,7 +36,7 @@ namespace PCComm
                 this.odczytyTab.Rows.Add(new object[] { this.gvLista[this.colZarzadzanieID, i].Value, this.gvLista[this.colZarzadzanieRadioNR, i].Value, this.gvLista[this.colZarzadzanieUlica, i].Value, this.gvLista[this.colZarzadzanieNr, i].Value, this.gvLista[this.colZarzadzanieNazwisko, i].Value, this.gvLista[this.colZarzadzanieImie, i].Value, this.gvLista[this.colZarzadzanieMiasto, i].Value });
             }
             this.PodlaczDane();
-            this.chPauzaPrzypisan.Checked = flag;
+            this.chPauzaPrzypisan.Checked = poprzedniaPauza;
             // The street list is rebuilt last so it reflects the refilled table.
             this.budujSpisUlic();
         }
@@ -121,201 +121,201 @@ namespace PCComm
         private void ZapiszWlasnyFormatOdczytow(string sciezkaPliku)
         {
             string separator = this.tbSeparator.Text;
-            ArrayList list = new ArrayList();
+            ArrayList zaznaczone = new ArrayList();
             for (int m = 0; m < this.odczytyTab.Rows.Count; m++)
             {
                 // The selection flag is copied from the grid selection in ZapiszOdczyty before
                 // this runs. A null in that column fails this cast.
                 if ((bool)this.odczytyTab.Rows[m][this.colZaznaczony])
                 {
-                    list.Add(m);
+                    zaznaczone.Add(m);
                 }
             }
-            int num2 = list.Count;
-            int[] numArray = new int[num2];
-            for (int num3 = 0; num3 < num2; num3++)
+            int liczbaZaznaczonych = zaznaczone.Count;
+            int[] zaznaczoneWiersze = new int[liczbaZaznaczonych];
+            for (int j = 0; j < liczbaZaznaczonych; j++)
             {
-                numArray[num3] = (int)list[num3];
+                zaznaczoneWiersze[j] = (int)zaznaczone[j];
             }
             StringBuilder builder = new StringBuilder("");
             for (int i = 0; i < this.lbExportSelected.Items.Count; i++)
             {
-                string str2 = "";
+                string jednostka = "";
                 // The first two characters of each export item are parsed as decimal, so an item
                 // like "07 Name" maps to column 7.
                 byte index = Convert.ToByte(this.lbExportSelected.Items[i].ToString().Substring(0, 2));
                 switch (index)
                 {
-                    case 0x11:
-                        str2 = " [°C]";
+                    case 17:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x12:
-                        str2 = " [°C]";
+                    case 18:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x13:
-                        str2 = " [°C]";
+                    case 19:
+                        jednostka = " [°C]";
                         break;
 
                     case 20:
-                        str2 = " [°C]";
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x15:
-                        str2 = " [°C]";
+                    case 21:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x16:
-                        str2 = " [°C]";
+                    case 22:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x17:
-                        str2 = " [°C]";
+                    case 23:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x1f:
-                        str2 = " [°C]";
+                    case 31:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x20:
-                        str2 = " [°C]";
+                    case 32:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x21:
-                        str2 = " [°C]";
+                    case 33:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x22:
-                        str2 = " [°C]";
+                    case 34:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x23:
-                        str2 = " [°C]";
+                    case 35:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x24:
-                        str2 = " [°C]";
+                    case 36:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x25:
-                        str2 = " [°C]";
+                    case 37:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x26:
-                        str2 = " [°C]";
+                    case 38:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x27:
-                        str2 = " [°C]";
+                    case 39:
+                        jednostka = " [°C]";
                         break;
 
                     case 40:
-                        str2 = " [°C]";
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x29:
-                        str2 = " [°C]";
+                    case 41:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x2a:
-                        str2 = " [°C]";
+                    case 42:
+                        jednostka = " [°C]";
                         break;
 
-                    case 0x18:
-                        str2 = " [%RH]";
+                    case 24:
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x19:
-                        str2 = " [%RH]";
+                    case 25:
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x1a:
-                        str2 = " [%RH]";
+                    case 26:
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x1b:
-                        str2 = " [%RH]";
+                    case 27:
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x1c:
-                        str2 = " [%RH]";
+                    case 28:
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x1d:
-                        str2 = " [%RH]";
+                    case 29:
+                        jednostka = " [%RH]";
                         break;
 
                     case 30:
-                        str2 = " [%RH]";
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x2b:
-                        str2 = " [%RH]";
+                    case 43:
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x2c:
-                        str2 = " [%RH]";
+                    case 44:
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x2d:
-                        str2 = " [%RH]";
+                    case 45:
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x2e:
-                        str2 = " [%RH]";
+                    case 46:
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x2f:
-                        str2 = " [%RH]";
+                    case 47:
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x30:
-                        str2 = " [%RH]";
+                    case 48:
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x31:
-                        str2 = " [%RH]";
+                    case 49:
+                        jednostka = " [%RH]";
                         break;
 
                     case 50:
-                        str2 = " [%RH]";
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x33:
-                        str2 = " [%RH]";
+                    case 51:
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x34:
-                        str2 = " [%RH]";
+                    case 52:
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x35:
-                        str2 = " [%RH]";
+                    case 53:
+                        jednostka = " [%RH]";
                         break;
 
-                    case 0x36:
-                        str2 = " [%RH]";
+                    case 54:
+                        jednostka = " [%RH]";
                         break;
 
                     default:
-                        str2 = "";
+                        jednostka = "";
                         break;
                 }
                 // The header gets a unit suffix for these columns. The data cells below have the
                 // same unit text stripped, so the values stay numeric.
-                builder.Append('"' + this.odczytyTab.Columns[Convert.ToByte(this.lbExportSelected.Items[i].ToString().Substring(0, 2))].ColumnName + str2 + '"' + separator);
+                builder.Append('"' + this.odczytyTab.Columns[Convert.ToByte(this.lbExportSelected.Items[i].ToString().Substring(0, 2))].ColumnName + jednostka + '"' + separator);
             }
             // Drops the trailing separator. This assumes the separator is one character; a longer
             // one leaves part of it behind.
             builder.Remove(builder.Length - 1, 1);
             builder.Append(Environment.NewLine.ToString());
-            int num4 = 0;
+            int indeksWiersza = 0;
             foreach (DataRow row in this.odczytyTab.Rows)
             {
-                // num4 advances only when the filter is active. That is enough because the index
-                // is needed only in that case.
-                if (this.chZaznaczone.Checked && !this.jestWZbiorze(numArray, num4++))
+                // indeksWiersza advances only when the filter is active. That is enough because the
+                // index is needed only in that case.
+                if (this.chZaznaczone.Checked && !this.jestWZbiorze(zaznaczoneWiersze, indeksWiersza++))
                 {
                     continue;
                 }
@@ -344,11 +344,11 @@ namespace PCComm
             {
                 if (this.rbDOS.Checked)
                 {
-                    writer = new StreamWriter(sciezkaPliku, false, Encoding.GetEncoding(0x354));
+                    writer = new StreamWriter(sciezkaPliku, false, Encoding.GetEncoding(852));
                 }
                 else if (this.rbWin.Checked)
                 {
-                    writer = new StreamWriter(sciezkaPliku, false, Encoding.GetEncoding(0x4e2));
+                    writer = new StreamWriter(sciezkaPliku, false, Encoding.GetEncoding(1250));
                 }
                 else
                 {
@@ -413,24 +413,24 @@ namespace PCComm
                 this.lbExportAll.Items.Clear();
             }
             this.blokadaWyjsciaTrwaZapisOdczytow = true;
-            bool flag = this.chPauzaPrzypisan.Checked;
+            bool poprzedniaPauza = this.chPauzaPrzypisan.Checked;
             this.chPauzaPrzypisan.Checked = true;
             this.chPauzaPrzypisan.Enabled = false;
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.Filter = "VELVIMEX-Software csv|*.csv|" + this.ed("langNowaListaZNieodczytanych") + "|*.15t";
             Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(this.kluczRejestru, true);
-            int num = 1;
+            int format = 1;
             try
             {
                 // The last used format comes from the registry. If it is missing or unreadable,
                 // format 1 (csv) is used.
-                num = Convert.ToInt16(key.GetValue("defaultReadingsFormat").ToString());
+                format = Convert.ToInt16(key.GetValue("defaultReadingsFormat").ToString());
             }
             catch
             {
             }
             if (key != null) key.Close();
-            dialog.FilterIndex = num;
+            dialog.FilterIndex = format;
             dialog.AddExtension = true;
             dialog.RestoreDirectory = true;
             dialog.Title = this.ed("langGdzieZapisacOdczyty");
@@ -471,7 +471,7 @@ namespace PCComm
             dialog.Dispose();
             dialog = null;
             this.chPauzaPrzypisan.Enabled = true;
-            this.chPauzaPrzypisan.Checked = flag;
+            this.chPauzaPrzypisan.Checked = poprzedniaPauza;
             this.blokadaWyjsciaTrwaZapisOdczytow = false;
         }
 
@@ -502,37 +502,37 @@ namespace PCComm
                 dialog.InitialDirectory = "C:/";
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    string str = "";
+                    string zawartosc = "";
                     foreach (DataGridViewColumn column in this.gvSpozaListy.Columns)
                     {
-                        str = str + column.HeaderText + "   ";
+                        zawartosc = zawartosc + column.HeaderText + "   ";
                     }
                     // Removes the last three-space header gap.
-                    str = str.Substring(0, str.Length - 3) + Environment.NewLine.ToString();
-                    foreach (DataGridViewRow row in (IEnumerable)this.gvSpozaListy.Rows)
+                    zawartosc = zawartosc.Substring(0, zawartosc.Length - 3) + Environment.NewLine.ToString();
+                    foreach (DataGridViewRow row in this.gvSpozaListy.Rows)
                     {
-                        foreach (DataGridViewCell cell in (IEnumerable)row.Cells)
+                        foreach (DataGridViewCell cell in row.Cells)
                         {
                             if (cell.Value != null)
                             {
-                                str = str + cell.Value.ToString();
+                                zawartosc = zawartosc + cell.Value.ToString();
                                 if (cell.ColumnIndex < (this.gvSpozaListy.ColumnCount - 1))
                                 {
-                                    str = str + ";";
+                                    zawartosc = zawartosc + ";";
                                 }
                             }
                             else if (cell.ColumnIndex < (this.gvSpozaListy.ColumnCount - 1))
                             {
-                                str = str + ";";
+                                zawartosc = zawartosc + ";";
                             }
                         }
-                        str = str + Environment.NewLine.ToString();
+                        zawartosc = zawartosc + Environment.NewLine.ToString();
                     }
                     // Cuts the last character of the final newline and adds a fresh newline, so
                     // the file still ends with exactly one line break.
-                    str = str.Substring(0, str.Length - 1) + Environment.NewLine.ToString();
+                    zawartosc = zawartosc.Substring(0, zawartosc.Length - 1) + Environment.NewLine.ToString();
                     TextWriter writer = new StreamWriter(dialog.FileName);
-                    writer.Write(str);
+                    writer.Write(zawartosc);
                     writer.Close();
                 }
                 dialog.Dispose();
@@ -548,8 +548,8 @@ namespace PCComm
         private void ZapiszBuforRAW(string SciezkaPliku)
         {
             StringBuilder builder = new StringBuilder("");
-            bool flag = false;
-            while (!flag)
+            bool done = false;
+            while (!done)
             {
                 try
                 {
@@ -563,7 +563,7 @@ namespace PCComm
                         builder.Append(this.comm.listaOdczytow[i].ToString());
                         builder.Append(Environment.NewLine.ToString());
                     }
-                    flag = true;
+                    done = true;
                 }
                 catch
                 {
@@ -583,8 +583,8 @@ namespace PCComm
         {
             this.comm.OdczytZapisBufora = true;
             StringBuilder builder = new StringBuilder("");
-            bool flag = false;
-            while (!flag)
+            bool done = false;
+            while (!done)
             {
                 try
                 {
@@ -597,7 +597,7 @@ namespace PCComm
                         builder.Append(this.bufor2csv(this.comm.listaOdczytow[i].ToString()));
                         builder.Append(Environment.NewLine.ToString());
                     }
-                    flag = true;
+                    done = true;
                 }
                 catch
                 {
@@ -679,15 +679,15 @@ namespace PCComm
         /// </summary>
         private bool jestWZbiorze(int[] lista, int rekord)
         {
-            bool flag = false;
+            bool wynik = false;
             for (int i = 0; i < lista.Length; i++)
             {
                 if (lista[i] == rekord)
                 {
-                    flag = true;
+                    wynik = true;
                 }
             }
-            return flag;
+            return wynik;
         }
 
         /// <summary>
@@ -712,16 +712,16 @@ namespace PCComm
                     if (this.chNiePytaj.Checked || (MessageBox.Show(this.ed("langCzyNapewnoUsunac"), this.ed("langUwaga"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
                     {
                         int count = this.gvLista.SelectedRows.Count;
-                        int[] numArray = new int[count];
+                        int[] usuwaneWiersze = new int[count];
                         // Start value for the search for the lowest selected row index. The row at
                         // that index gets focus after the reload.
-                        int num2 = 0x3b9ac9ff;
+                        int najnizszyIndeks = 999999999;
                         for (int i = 0; i < count; i++)
                         {
-                            numArray[i] = this.gvLista.SelectedRows[i].Index;
-                            if (this.gvLista.SelectedRows[i].Index < num2)
+                            usuwaneWiersze[i] = this.gvLista.SelectedRows[i].Index;
+                            if (this.gvLista.SelectedRows[i].Index < najnizszyIndeks)
                             {
-                                num2 = this.gvLista.SelectedRows[i].Index;
+                                najnizszyIndeks = this.gvLista.SelectedRows[i].Index;
                             }
                         }
                         StringBuilder builder2 = new StringBuilder("");
@@ -732,13 +732,13 @@ namespace PCComm
                         }
                         builder2.Remove(builder2.Length - 3, 3);
                         builder2.Append(Environment.NewLine.ToString());
-                        foreach (DataGridViewRow row in (IEnumerable)this.gvLista.Rows)
+                        foreach (DataGridViewRow row in this.gvLista.Rows)
                         {
-                            foreach (DataGridViewCell cell in (IEnumerable)row.Cells)
+                            foreach (DataGridViewCell cell in row.Cells)
                             {
                                 // The "#" goes in front of the first cell only, so a deleted
                                 // record is still a full line whose first field starts with "#".
-                                if (this.jestWZbiorze(numArray, cell.RowIndex) && (cell.ColumnIndex == 0))
+                                if (this.jestWZbiorze(usuwaneWiersze, cell.RowIndex) && (cell.ColumnIndex == 0))
                                 {
                                     builder2.Append("#");
                                 }
@@ -777,23 +777,23 @@ namespace PCComm
                                 // headers.
                                 reader.ReadLine();
                                 reader.ReadLine();
-                                string str2 = null;
+                                string linia = null;
                                 char[] separator = ";".ToCharArray();
-                                while ((str2 = reader.ReadLine()) != null)
+                                while ((linia = reader.ReadLine()) != null)
                                 {
-                                    if (str2 != "")
+                                    if (linia != "")
                                     {
-                                        string[] strArray = str2.Split(separator);
-                                        if ((strArray[0].Length > 0) && (strArray[0].Substring(0, 1) == "#"))
+                                        string[] pola = linia.Split(separator);
+                                        if ((pola[0].Length > 0) && (pola[0].Substring(0, 1) == "#"))
                                         {
-                                            this.skasowaneRekordy = this.skasowaneRekordy + str2 + Environment.NewLine.ToString();
+                                            this.skasowaneRekordy = this.skasowaneRekordy + linia + Environment.NewLine.ToString();
                                         }
                                         else
                                         {
                                             // Assumes at least seven fields per line. A shorter
                                             // line throws, and the catch below reports it after
                                             // the rows read so far are already in the grid.
-                                            this.gvLista.Rows.Add(new object[] { strArray[0], strArray[1], strArray[2], strArray[3], strArray[4], strArray[5], strArray[6] });
+                                            this.gvLista.Rows.Add(new object[] { pola[0], pola[1], pola[2], pola[3], pola[4], pola[5], pola[6] });
                                         }
                                     }
                                 }
@@ -808,12 +808,12 @@ namespace PCComm
                             // When the deleted rows were at the end, the old lowest index can be
                             // past the new last row, so it moves back by one. This covers only a
                             // step of one.
-                            if (num2 > (this.gvLista.Rows.Count - 1))
+                            if (najnizszyIndeks > (this.gvLista.Rows.Count - 1))
                             {
-                                num2--;
+                                najnizszyIndeks--;
                             }
                             // Focus goes to column 1, not column 0.
-                            this.gvLista.CurrentCell = this.gvLista[1, num2];
+                            this.gvLista.CurrentCell = this.gvLista[1, najnizszyIndeks];
                         }
                         this.SprawdzPowtarzalnoscRekordow(false);
                     }
@@ -857,9 +857,9 @@ namespace PCComm
                     builder.Append(" SortOFF");
                 }
                 builder.Append(Environment.NewLine.ToString());
-                foreach (DataGridViewRow row in (IEnumerable)this.gvLista.Rows)
+                foreach (DataGridViewRow row in this.gvLista.Rows)
                 {
-                    foreach (DataGridViewCell cell in (IEnumerable)row.Cells)
+                    foreach (DataGridViewCell cell in row.Cells)
                     {
                         if (cell.Value != null)
                         {
@@ -968,7 +968,7 @@ namespace PCComm
                 {
                     this.ZapiszLogOdczytow();
                 }
-                bool flag = true;
+                bool zamykanie = true;
                 if ((this.gvLista.Rows.Count != 0) && this.bylaZmiana)
                 {
                     if (this.plikAktualnejListy.Length > 0)
@@ -982,23 +982,23 @@ namespace PCComm
                         if (result == DialogResult.Cancel)
                         {
                             e.Cancel = true;
-                            flag = false;
+                            zamykanie = false;
                         }
                     }
                     else if (MessageBox.Show(this.ed("langAktualnaListaNiezapisana"), this.ed("langUwaga"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                     {
-                        flag = false;
+                        zamykanie = false;
                         e.Cancel = true;
                     }
                 }
                 if (!this.chronBufor)
                 {
-                    if ((flag && !this.nieUsuwajBufora) && File.Exists(this.plikBufora))
+                    if ((zamykanie && !this.nieUsuwajBufora) && File.Exists(this.plikBufora))
                     {
                         File.Delete(this.plikBufora);
                     }
                 }
-                if (flag)
+                if (zamykanie)
                 {
                     this.comm.ClosePort();
                     this.timerZrzutBufora.Enabled = false;
