@@ -4,7 +4,7 @@ namespace PCComm
     {
         #region Windows Form Designer generated code
 
-        private void InitializeComponentPart3()
+        private void InitializeProgrammingAndSettingsPages()
         {
             this.grZachowujDlaNastepnego.Location = new System.Drawing.Point(3, 211);
             this.grZachowujDlaNastepnego.Name = "grZachowujDlaNastepnego";
@@ -1260,8 +1260,9 @@ namespace PCComm
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
-        /// Creates every control and component, runs parts 2 and 3 of the properties, then adds the
-        /// pages and the controls that those parts leave out.
+        /// Creates every control and component, sets the properties of the readings and list pages
+        /// and of the programming and settings pages, then adds the pages and the controls that
+        /// those two methods leave out.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1674,8 +1675,8 @@ namespace PCComm
             ((System.ComponentModel.ISupportInitialize)(this.nudInterwal)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudWielkoscBufora)).BeginInit();
             this.SuspendLayout();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
+            this.InitializeReadingsAndListPages();
+            this.InitializeProgrammingAndSettingsPages();
             // 
             // gvOdczyty: the 55 columns of the readings table, in the order of the _colOdczyty fields
             // 
@@ -2885,19 +2886,19 @@ namespace PCComm
             this.tbOdblokowanieDev.Name = "tbOdblokowanieDev";
             this.tbOdblokowanieDev.Size = new System.Drawing.Size(100, 22);
             // 
-            // tabListy: controls that parts 2 and 3 leave out
+            // tabListy: controls that those two methods leave out
             // 
             this.tabListy.Controls.Add(this.chNiePytaj);
             this.tabListy.Controls.Add(this.chZapiszUsuniete);
             this.tabListy.Controls.Add(this.chBmetersMode);
             this.tabListy.Controls.Add(this.chWszystkieDoListy);
             // 
-            // panelDetails: controls that parts 2 and 3 leave out
+            // panelDetails: controls that those two methods leave out
             // 
             this.panelDetails.Controls.Add(this.btIDup);
             this.panelDetails.Controls.Add(this.btIDdown);
             // 
-            // tabKonfiguracjaPodstawowe: controls that parts 2 and 3 leave out
+            // tabKonfiguracjaPodstawowe: controls that those two methods leave out
             // 
             this.tabKonfiguracjaPodstawowe.Controls.Add(this.pnKodowanie);
             this.tabKonfiguracjaPodstawowe.Controls.Add(this.chIgnorujPlombe);

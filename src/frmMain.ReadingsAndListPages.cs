@@ -8,7 +8,7 @@ namespace PCComm
 {
     public partial class frmMain
     {
-        private void InitializeComponentPart2()
+        private void InitializeReadingsAndListPages()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
