@@ -68,12 +68,12 @@ namespace PCComm
 
         #region port
 
-        public void SetPortNameValues(ComboBox obj)
+        public void SetPortNameValues(ComboBox kombo)
         {
-            obj.Items.Clear();
-            foreach (string str in SerialPort.GetPortNames())
+            kombo.Items.Clear();
+            foreach (string port in SerialPort.GetPortNames())
             {
-                obj.Items.Add(str);
+                kombo.Items.Add(port);
             }
         }
 

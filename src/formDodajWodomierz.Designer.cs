@@ -212,7 +212,7 @@ namespace PCComm
             this.btCzyscCalosc.Text = "Wyczyść Formularz";
             this.btCzyscCalosc.UseVisualStyleBackColor = true;
             this.btCzyscCalosc.Visible = false;
-            this.btCzyscCalosc.Click += new System.EventHandler(this.button1_Click);
+            this.btCzyscCalosc.Click += new System.EventHandler(this.btCzyscCalosc_Click);
             // 
             // chAuto
             // 

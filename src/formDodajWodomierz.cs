@@ -34,10 +34,9 @@ namespace PCComm
                 // as a duplicate of itself.
                 if (!trybEdycji || (i != m_parent.gvLista.CurrentCell.RowIndex))
                 {
-                    // Column 1 holds the radio number; anything not exactly 8 characters long (the
-                    // mask 00-000000 with literals excluded gives 8 digits) is treated as absent
-                    // and not indexed.
-                    string nr_radia = (m_parent.gvLista[1, i].Value != null && m_parent.gvLista[1, i].Value.ToString().Length == 8) ? m_parent.gvLista[1, i].Value.ToString() : "";
+                    // A radio number not exactly 8 characters long (the mask 00-000000 with
+                    // literals excluded gives 8 digits) is treated as absent and not indexed.
+                    string nr_radia = (m_parent.gvLista[m_parent.colZarzadzanieRadioNR, i].Value != null && m_parent.gvLista[m_parent.colZarzadzanieRadioNR, i].Value.ToString().Length == 8) ? m_parent.gvLista[m_parent.colZarzadzanieRadioNR, i].Value.ToString() : "";
                     if (nr_radia.Length == 8)
                     {
                         bool dodaneDoIstniejacego = false;
@@ -394,7 +393,7 @@ namespace PCComm
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btCzyscCalosc_Click(object sender, EventArgs e)
         {
             czyscCalyFormularz();
         }

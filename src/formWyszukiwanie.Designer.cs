@@ -55,7 +55,7 @@ namespace PCComm
             this.tbTekst.Name = "tbTekst";
             this.tbTekst.Size = new System.Drawing.Size(366, 23);
             this.tbTekst.TabIndex = 2;
-            this.tbTekst.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbSzukany_KeyPress);
+            this.tbTekst.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbTekst_KeyPress);
             // 
             // btNastepny
             // 

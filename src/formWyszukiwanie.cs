@@ -132,7 +132,7 @@ namespace PCComm
 
         }
 
-        private void tbSzukany_KeyPress(object sender, KeyPressEventArgs e)
+        private void tbTekst_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter runs Next rather than Search, so pressing it repeatedly steps through the
             // matches.
